@@ -1,0 +1,349 @@
+using System;
+using System.Diagnostics;
+using System.Windows;
+
+namespace DragDropListBox
+{
+    sealed class CameraDBClass : DeviceDBClass
+    {
+
+        public CameraDBClass(string table)
+        {
+            this.strTable = table;
+
+            // 26 groups with 7 control slots each. Group 24 is the focal length range and group 25
+            // the minimum illumination; Create_Query handles both specially.
+            for (int i = 0; i < 26; i++)
+            {
+                sControl con_index = new sControl{ index_ = new string[] { "", "", "", "", "", "", "" } };
+                strConIdx.Add(con_index);
+                sSELECT sl = new sSELECT();
+                sl.count_ = 0; sl.group_ = ""; sl.select_ = "";
+                strSELECT.Add(sl);
+            }
+
+            // One strClass per batch of up to five joined sub-selects. Excute_Query reads entries
+            // up to index nAV_Count, which must stay below 7.
+            for (int i = 0; i < 7; i++)
+            {
+                strClass strc = new strClass(); strc.group_ = ""; strc.select_ = ""; strc.elenment_ = new string[]{ "", "", "", "", "" };
+                strClass_M.Add(strc);
+            }
+        }
+
+        public override string Get_SELECT_Query(string strCon, string strIndex, string strOr)
+        {
+            try
+            {
+                // This reads Camera_Select, not strTable, and strIndex is not used. The OR list
+                // keeps models matching any ticked control of the group.
+                string strResult_Query = "(Select Model From Camera_Select WHERE " + strOr + ") As " + strCon;
+                return strResult_Query;
+            }
+            catch (Exception e)
+            {
+                Debug.Print("[CameraDBClass] Get_SELECT_Query : " + e.Message);
+                return null;
+            }
+        }
+
+        public override string Get_WHERE_Query(string strCon)
+        {
+            try
+            {
+                // Qualifies Model with the sub-select alias, so "A" gives "A.Model".
+                string strResult_Where = strCon + ".Model";
+                return strResult_Where;
+            }
+            catch (Exception e)
+            {
+                Debug.Print("[CameraDBClass] Get_WHERE_Query : " + e.Message);
+                return null;
+            }
+        }
+
+        public override void Create_Query(string strCon, string strIndex, int nControlCheck, int nGroupNum, int nControlNum, double nOption)
+        {
+            try
+            {
+                // The alias is stored before branching because Get_SELECT_Query and Excute_Query
+                // read it back from strSELECT. count_ is never changed here, so the group joins
+                // the search only while count_ is above zero.
+                strSELECT[nGroupNum].group_ = strCon;
+
+                string strOrQuery = null;
+                string strPrev = "CConIdx = " + strIndex;
+                int nRecentIndex = -1;
+
+                // Control 0 sets the lower focal length bound and control 1 the upper one. Both
+                // are kept and joined with AND, so 4 and 12 give "FocalLength_Min >= 4 AND
+                // FocalLength_Max <= 12". A negative nOption falls through to the generic branch
+                // below.
+                if (nGroupNum == 24 && nOption >= 0)
+                {
+                    if (nControlNum == 0)
+                    {
+                        strConIdx[nGroupNum].index_[nControlNum] = "FocalLength_Min >= " + nOption.ToString();
+                    }
+                    else if(nControlNum == 1)
+                    {
+                        strConIdx[nGroupNum].index_[nControlNum] = "FocalLength_Max <= " + nOption.ToString();
+                    }
+
+                    string strSeletUnion = null;
+
+                    for (int i = 0; i < 2; i++)
+                    {
+                        // AND is inserted only when both bounds are set. An empty slot adds
+                        // nothing.
+                        if (i == 1 && strConIdx[nGroupNum].index_[0] != "" && strConIdx[nGroupNum].index_[1] != "")
+                            strSeletUnion += " AND ";
+
+                        strSeletUnion += strConIdx[nGroupNum].index_[i];
+                    }
+
+                    if(strSeletUnion != null)
+                        strSELECT[nGroupNum].select_ = "(Select Model From " + strTable + " WHERE " + strSeletUnion + ") As " + strCon;
+                }
+                else if(nGroupNum == 25 && nOption == 2)
+                {
+                    // An option value of 2 clears the illumination filter and empties its
+                    // sub-select.
+                    strConIdx[nGroupNum].index_[nControlNum] = "";
+                    strSELECT[nGroupNum].select_ = "";
+                }
+                else if(nGroupNum == 25 && nOption != 2 && nOption <= 1)
+                {
+                    // Values of 1 or below become an upper bound, so 0.5 gives "Min_Illumination
+                    // <= 0.5". The sub-select uses only this control's condition.
+                    strConIdx[nGroupNum].index_[nControlNum] = "Min_Illumination <= " + nOption.ToString();
+                    strSELECT[nGroupNum].select_ = "(Select Model From " + strTable + " WHERE " + strConIdx[nGroupNum].index_[nControlNum] + ") As " + strCon;
+                }
+                else
+                {
+                    // Records the ticked control in its slot, then rebuilds the group's OR list
+                    // from all non-empty slots in slot order. Slots 1 and 4 holding indexes 3 and
+                    // 8 give "CConIdx = 3 OR CConIdx = 8".
+                    strConIdx[nGroupNum].index_[nControlNum] = strPrev;
+                    for (int i = 0; i < 7; i++) {
+                        if (strConIdx[nGroupNum].index_[i] != "")
+                        {
+                            nRecentIndex = i;
+                            strOrQuery = strConIdx[nGroupNum].index_[i];
+                            break;
+                        }
+                    }
+
+                    for (int i = nRecentIndex + 1; i < 7; i++)
+                    {
+                        if (strConIdx[nGroupNum].index_[i] != "" && strOrQuery != null)
+                            strOrQuery += " OR " + strConIdx[nGroupNum].index_[i];
+                    }
+
+                    strSELECT[nGroupNum].select_ = Get_SELECT_Query(strSELECT[nGroupNum].group_,  strIndex, strOrQuery);
+                }
+
+                // Every change reruns the full search over all groups.
+                Excute_Query();
+            }
+            catch (Exception e)
+            {
+                Debug.Print("[CameraDBClass] Create_Query : " + e.Message);
+            }
+        }
+
+        public override void Excute_Uncheck_Query(string strCon, string strIndex, int nControlCheck, int nGroupNum, int nControlNum)
+        {
+            try
+            {
+                string strOrQuery = null;
+                int nRecentIndex = -1;
+                strConIdx[nGroupNum].index_[nControlNum] = "";
+                for (int i = 0; i < 7; i++)
+                {
+                    if (strConIdx[nGroupNum].index_[i] != "")
+                    {
+                        nRecentIndex = i;
+                        strOrQuery = strConIdx[nGroupNum].index_[i];
+                        break;
+                    }
+                }
+
+                for (int i = nRecentIndex + 1; i < 7; i++)
+                {
+                    if (strConIdx[nGroupNum].index_[i] != "" && strOrQuery != null)
+                        strOrQuery += " OR " + strConIdx[nGroupNum].index_[i];
+                }
+
+                // Focal length and illumination sub-selects read strTable directly, with the
+                // remaining conditions joined by OR.
+                if((nGroupNum == 25 || nGroupNum == 24) && strOrQuery != null)
+                {
+                    strSELECT[nGroupNum].select_ = "(Select Model From " + strTable + " WHERE " + strOrQuery + ") As " + strCon;
+                }
+                else
+                {
+                    // Other groups keep their sub-select only while count_ is above zero;
+                    // otherwise the group drops out of the search.
+                    if (strSELECT[nGroupNum].count_ > 0)
+                    {
+                        strSELECT[nGroupNum].select_ = Get_SELECT_Query(strSELECT[nGroupNum].group_, strIndex, strOrQuery);
+                    }
+                    else
+                    {
+                        strSELECT[nGroupNum].select_ = "";
+                    }
+                }
+
+                Excute_Query();
+            }
+            catch (Exception e)
+            {
+                Debug.Print("[CameraDBClass] Excute_Uncheck_Query() : " + e.Message);
+            }
+        }
+
+        public override void Excute_Query()
+        {
+            try
+            {
+                int nOP_Count = 0;
+                int nAV_Count = 0;
+                int nGroup_Index = 0;
+                int nGroup_S_Index = -1;
+                int nGroup_C_Index = -1;
+                int nClearTempIndex = 0;
+                int nTmp = 0;
+                string strClass = null;
+                string strTempClass = null;
+                string strOP = null;
+                string strWhere = null;
+                string strSelect = null;
+                string strGroup = null;
+
+                // Only whether count_ is above zero matters here.
+                for (int i = 0; i < strSELECT.Count; i++)
+                {
+                    if (strSELECT[i].count_ > 0)
+                        nOP_Count++;
+                }
+
+                // nAV_Count bounds the batch loop below and chooses between a plain and a DISTINCT
+                // inner select.
+                nAV_Count = Get_Count_Calculate(nOP_Count);
+                nClearTempIndex = Get_Count_Calculate(nAV_Count);
+
+                if (nOP_Count > 0)
+                {
+                    nGroup_Index = -1;
+                    // Active groups are joined in batches of five. Each pass of i takes the next
+                    // active group after nGroup_C_Index. The first group of a batch becomes its
+                    // anchor, the second adds "WHERE anchor.Model = group.Model", and later ones
+                    // add "AND ...".
+                    for (int i = 0; i < nOP_Count; i++)
+                    {
+                        if (i % 5 == 0)
+                            nGroup_Index++;
+
+                        for (int j = nGroup_C_Index + 1; j < strSELECT.Count; j++)
+                        {
+                            //5개씩 끊어서 그룹화하는 방법 - Select에서 i%5 == 0 일 때 Where DISTINCT Group0 From (
+                            if (i % 5 == 0 && strSELECT[j].count_ > 0)
+                            {
+                                strSelect = null;
+                                strGroup = null;
+
+                                nGroup_C_Index = j;
+                                nGroup_S_Index = j;
+                                // Only the very first batch carries the outer " SELECT DISTINCT
+                                // ... FROM (" prefix. strSelect is reset to null for every later
+                                // batch.
+                                if(i == 0)
+                                {
+                                    nTmp = j;
+                                    strSelect = " SELECT DISTINCT " + Get_WHERE_Query(strSELECT[nTmp].group_) + " FROM (";
+                                }
+
+                                strClass_M[nGroup_Index].group_ = Get_WHERE_Query(strSELECT[j].group_);
+                                strTempClass = strSELECT[j].select_;
+                                if (nAV_Count == 0)
+                                { 
+                                    strGroup = ") As Group" + j.ToString();
+                                    strWhere = "SELECT " + Get_WHERE_Query(strSELECT[nGroup_S_Index].group_) + " FROM ";
+                                    // With a single batch, the result column is the first group's
+                                    // qualified Model. With several batches it is plain "Model".
+                                    strFieldModel = Get_WHERE_Query(strSELECT[nTmp].group_);
+                                }
+                                else
+                                {
+                                    strGroup = ") As Group" + j.ToString();
+                                    strWhere = "SELECT DISTINCT " + Get_WHERE_Query(strSELECT[nGroup_S_Index].group_) + " FROM ";
+                                    strFieldModel = "Model";
+                                }
+
+                                strOP = null;
+                                break;
+                            }
+                            else if (i % 5 == 1 && strSELECT[j].count_ > 0)
+                            {
+                                strTempClass += "," + strSELECT[j].select_;
+                                strOP = " WHERE " + Get_WHERE_Query(strSELECT[nGroup_S_Index].group_) + " = " + Get_WHERE_Query(strSELECT[j].group_);
+                                nGroup_C_Index = j;
+                                break;
+                            }
+                            else if (strSELECT[j].count_ > 0)
+                            {
+                                strTempClass += "," + strSELECT[j].select_;
+                                strOP = strOP + " AND " + Get_WHERE_Query(strSELECT[nGroup_S_Index].group_) + " = " + Get_WHERE_Query(strSELECT[j].group_);
+                                nGroup_C_Index = j;
+                                break;
+                            }
+
+                        }
+
+                        // This is rewritten on every pass, so after the last group of a batch it
+                        // holds the whole batch. For example, active groups A (index 3) and B give
+                        // " SELECT DISTINCT A.Model FROM (SELECT A.Model FROM (...) As A,(...) As
+                        // B WHERE A.Model = B.Model) As Group3".
+                        strClass_M[nGroup_Index].select_ = strSelect + strWhere + strTempClass + strOP + strGroup; 
+                    }
+                    // strOP is reused below for the condition joining the batches, so the batch
+                    // fragments are reset first.
+                    strOP = null; strTempClass = null; strWhere = null; strSelect = null; strGroup = null;
+
+                    // Batches are concatenated with ", (" between them and tied to the first
+                    // batch's anchor column. The second batch adds WHERE, and later ones add AND.
+                    for (int i = 0; i <= nAV_Count; i++)
+                    {
+                        strClass += strClass_M[i].select_;
+
+                        if (nAV_Count > 0 && i != nAV_Count)
+                            strClass += ", (";
+
+                        if (i > 0)
+                        {
+                            if (i == 1)
+                                strOP = strOP + " WHERE " + strClass_M[0].group_ + " = " + strClass_M[i].group_;
+                            else
+                                strOP = strOP + " AND " + strClass_M[0].group_ + " = " + strClass_M[i].group_;
+                        }
+                    }
+                }
+
+                strClass = strClass + strOP;
+
+                if (strClass != null)
+                {
+                    Debug.Print(strClass);
+                    tmp = Sqlite_DBSearch_GetModel(strTable, strFieldModel, strClass);
+                }
+                else
+                    tmp = null;
+            }
+            catch(Exception e)
+            {
+                Debug.Print("[CameraDBClass] Excute_Query() :" + e.Message);
+            }
+        }
+    }
+}

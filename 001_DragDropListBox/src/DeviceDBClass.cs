@@ -1,0 +1,554 @@
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+using System.Linq;
+using System.Configuration;
+using System.Data.SqlClient; // import SQL
+using System.Data.OleDb;
+using System.Diagnostics;
+
+namespace DragDropListBox
+{
+    public class DeviceDBClass
+    {
+        /// <summary>
+        /// nCheck picks the mode. 1 builds the dynamic lists, 2 enables order configuration, and
+        /// other values overwrite the dynamic lists in place.
+        /// </summary>
+        public int nCheck = 0;
+        public string strTable = null;
+        public string strFieldModel = null;
+
+        public List<ImageInfo> list = new List<ImageInfo>();
+        public SqliteInfo sqlInfo = new SqliteInfo();
+
+        public List<sControl> strConIdx = new List<sControl>();
+        public List<sSELECT> strSELECT = new List<sSELECT>();
+        public List<strClass> strClass_M = new List<strClass>();
+
+        public List<string> tmp = new List<string>();
+
+        public List<string> accConfigList = new List<string>();
+        public List<string> accList = new List<string>();
+        public List<string> fieldName = new List<string>();
+        public List<string> deviceSpec = new List<string>();
+        public List<string> dynamicField = new List<string>();
+        public List<string> dynamicSpec = new List<string>();
+        public List<string> orderConfig = new List<string>();
+        public List<string> orderClass = new List<string>();
+        public DeviceDBClass()
+        {
+
+        }
+
+        /// <summary>
+        /// Opens and closes the file once as a check. A failure is only logged, so the caller gets
+        /// no signal.
+        /// </summary>
+        public void Sqlite_DB_Open(string filename)
+        {
+
+            try
+            {
+                // The using block disposes whatever Set_Connection returns when the block ends.
+                using (sqlInfo.Set_Connection(filename))
+                {
+                    // This compares the ConnectionState name, so only the Open state skips the
+                    // Open call.
+                    if (sqlInfo.Get_Connection().State.ToString() != "Open")
+                    {
+                        sqlInfo.Get_Connection().Open();
+                        Debug.Print("Test1: " + sqlInfo.Get_Connection().State.ToString());
+                    }
+
+                    sqlInfo.Get_Connection().Close();
+
+                }
+            }
+            catch (Exception ex)
+            {
+                Debug.Print("[DeviceDBClass] Sqlite_DB_Open() :" + ex.Message);
+            }
+            finally
+            {
+            }
+        }
+
+
+        public void Sqlite_DB_OrderGetConfiguration(string query)
+        {
+            try
+            {
+                // Order configuration is read only when nCheck is 2. Otherwise the lists are left
+                // as they are.
+                if (nCheck != 2)
+                    return;
+
+                using (sqlInfo.CreateCommand(sqlInfo.Get_Connection()))
+                {
+                    sqlInfo.Get_Command().CommandText = query;
+
+                    if (sqlInfo.Get_Connection().State.ToString() != "Open")
+                    {
+                        sqlInfo.Get_Connection().Open();
+                        Debug.Print("Test Order: " + sqlInfo.Get_Connection().State.ToString());
+                    }
+
+                    sqlInfo.ExecuteReader(sqlInfo.Get_Command());
+
+                    while (sqlInfo.Get_DataReader().Read())
+                    {
+                        Object strConfiguration = sqlInfo.Get_DataReader()["Configuration"];
+                        Object strClass = sqlInfo.Get_DataReader()["Class"];
+
+                        // orderConfig and orderClass grow together, so the same index in each
+                        // refers to the same row.
+                        orderConfig.Add(Convert.ToString(strConfiguration));
+                        orderClass.Add(Convert.ToString(strClass));
+
+                    }
+
+                    sqlInfo.Get_Connection().Close();
+
+                }
+            }
+            catch (Exception ex)
+            {
+                Debug.Print("[DeviceDBClass] Sqlite_DB_OrderGetConfiguration() :" + ex.Message);
+            }
+        }
+
+        public List<string> Sqlite_DB_StaticGetDeviceSpec(string query)
+        {
+            try
+            {
+                using (sqlInfo.CreateCommand(sqlInfo.Get_Connection()))
+                {
+                    // deviceSpec is padded only while it is empty, so fieldName must be filled
+                    // first. If fieldName grows later, the extra indexes are out of range.
+                    if (deviceSpec.Count == 0)
+                    {
+                        for (int i = 0; i < fieldName.Count; i++)
+                        {
+                            deviceSpec.Add("");
+                        }
+                    }
+
+                    sqlInfo.Get_Command().CommandText = query;
+
+                    if (sqlInfo.Get_Connection().State.ToString() != "Open")
+                    {
+                        sqlInfo.Get_Connection().Open();
+                        Debug.Print("Test2: " + sqlInfo.Get_Connection().State.ToString());
+                    }
+
+                    sqlInfo.ExecuteReader(sqlInfo.Get_Command());
+
+                    // Each row overwrites the same slots, so only the last row's values remain.
+                    while (sqlInfo.Get_DataReader().Read())
+                    {
+                        for (int i = 0; i < fieldName.Count; i++)
+                        {
+                            String strField = fieldName[i];
+                            Object strData = sqlInfo.Get_DataReader()[strField];
+
+                            deviceSpec[i] = Convert.ToString(strData);
+                        }
+
+                    }
+                    sqlInfo.Get_Connection().Close();
+                }
+                // This returns the shared field, so later queries change lists the caller already
+                // holds.
+                return deviceSpec;
+            }
+            catch (Exception ex)
+            {
+                Debug.Print("[DeviceDBClass] Sqlite_DB_StaticGetDeviceSpec() :" + ex.Message);
+                return null;
+            }
+        }
+        public List<string> Sqlite_DB_DynamicGetDeviceSpec(string query)
+        {
+            try
+            {
+                int index = 0;
+                int dynamicIndex = 0;
+                using (sqlInfo.CreateCommand(sqlInfo.Get_Connection()))
+                {
+                    sqlInfo.Get_Command().CommandText = query;
+                    if (sqlInfo.Get_Connection().State.ToString() != "Open")
+                    {
+                        sqlInfo.Get_Connection().Open();
+                        Debug.Print("Test2: " + sqlInfo.Get_Connection().State.ToString());
+                    }
+
+                    sqlInfo.ExecuteReader(sqlInfo.Get_Command());
+
+                    while (sqlInfo.Get_DataReader().Read())
+                    {
+                        Object strConfiguration = sqlInfo.Get_DataReader()["Configuration"];
+                        Object strConfigurationType = sqlInfo.Get_DataReader()["ConfigurationType"];
+                        // With nCheck 1 the field and spec lists are built by inserting. Any other
+                        // value overwrites slots by position, so an earlier nCheck 1 pass must
+                        // have made them long enough.
+                        if (nCheck == 1)
+                        {
+                            // Only consecutive rows with the same type are merged, so the query
+                            // must sort by type. For example, rows (Lens, A), (Lens, B), (Mount,
+                            // C) give fields [Lens, Mount] and specs ["A, B", "C"].
+                            if (index >= 1 && dynamicField[index - 1] == Convert.ToString(strConfigurationType))
+                            {
+                                dynamicIndex = index - 1;
+                                dynamicSpec[dynamicIndex] = dynamicSpec[dynamicIndex] + ", " + Convert.ToString(strConfiguration);
+
+                            }
+                            else
+                            {
+                                // These two types are never added as lines, so a merge can never
+                                // match them either.
+                                if (Convert.ToString(strConfigurationType) == "Focal Length")
+                                    continue;
+                                if (Convert.ToString(strConfigurationType) == "Optical Zoom Ratio")
+                                    continue;
+
+                                dynamicField.Insert(index, Convert.ToString(strConfigurationType));
+                                dynamicSpec.Insert(index, Convert.ToString(strConfiguration));
+                                index++;
+                            }
+                        }
+                        else
+                        {
+                            // Here the skip runs before the merge check, unlike the nCheck 1
+                            // branch. The result is the same, because skipped types never occupy a
+                            // slot.
+                            if (Convert.ToString(strConfigurationType) == "Focal Length")
+                                continue;
+                            if (Convert.ToString(strConfigurationType) == "Optical Zoom Ratio")
+                                continue;
+
+                            if (index >= 1 && dynamicField[index - 1] == Convert.ToString(strConfigurationType))
+                            {
+                                dynamicSpec[index - 1] = dynamicSpec[index - 1] + ", " + Convert.ToString(strConfiguration);
+                            }
+                            else
+                            {
+                                // An index past the end of dynamicField throws
+                                // ArgumentOutOfRangeException. The catch then logs it and the
+                                // method returns null.
+                                dynamicField[index] = Convert.ToString(strConfigurationType);
+                                dynamicSpec[index] = Convert.ToString(strConfiguration);
+                                index++;
+                            }
+                        }
+
+                    }
+
+                    sqlInfo.Get_Connection().Close();
+                }
+                return deviceSpec;
+            }
+            catch (Exception ex)
+            {
+                Debug.Print("[DeviceDBClass] Sqlite_DB_DynamicGetDeviceSpec() : " + ex.Message);
+                return null;
+            }
+        }
+
+        public List<string> Sqlite_DB_StaticGetFieldName(string query)
+        {
+            try
+            {
+                using (sqlInfo.CreateCommand(sqlInfo.Get_Connection()))
+                {
+                    sqlInfo.Get_Command().CommandText = query;
+                    if (sqlInfo.Get_Connection().State.ToString() != "Open")
+                    {
+                        sqlInfo.Get_Connection().Open();
+                        Debug.Print("Test2: " + sqlInfo.Get_Connection().State.ToString());
+                    }
+
+                    sqlInfo.ExecuteReader(sqlInfo.Get_Command());
+
+                    // Names are appended and never cleared, so a second call repeats every name.
+                    while (sqlInfo.Get_DataReader().Read())
+                    {
+                        Object strData = sqlInfo.Get_DataReader()["name"];
+                        string strField = Convert.ToString(strData);
+                        fieldName.Add(strField);
+                    }
+
+                    sqlInfo.Get_Connection().Close();
+                }
+                return fieldName;
+            }
+            catch (Exception ex)
+            {
+                Debug.Print("[DeviceDBClass] Sqlite_DB_StaticGetFieldName() : " + ex.Message);
+                return null;
+            }
+        }
+
+        public void Sqlite_DB_GetAccessories(string query)
+        {
+            try
+            {
+                using (sqlInfo.CreateCommand(sqlInfo.Get_Connection()))
+                {
+                    sqlInfo.Get_Command().CommandText = query;
+                    if (sqlInfo.Get_Connection().State.ToString() != "Open")
+                    {
+                        sqlInfo.Get_Connection().Open();
+                        Debug.Print("Test2: " + sqlInfo.Get_Connection().State.ToString());
+                    }
+
+                    sqlInfo.ExecuteReader(sqlInfo.Get_Command());
+                    Debug.Print(query);
+                    while (sqlInfo.Get_DataReader().Read())
+                    {
+                        Object strData = sqlInfo.Get_DataReader()["Model"];
+                        // Models are appended, so a repeated query duplicates entries until
+                        // accList is cleared.
+                        accList.Add(Convert.ToString(strData));
+                    }
+
+                    sqlInfo.Get_Connection().Close();
+                }
+            }
+            catch (Exception ex)
+            {
+                Debug.Print("[DeviceDBClass] Sqlite_DB_GetAccessories() : " + ex.Message);
+            }
+        }
+
+        public void Sqlite_DB_GetSingleAccessories(string query)
+        {
+            try
+            {
+                using (sqlInfo.CreateCommand(sqlInfo.Get_Connection()))
+                {
+                    sqlInfo.Get_Command().CommandText = query;
+                    if (sqlInfo.Get_Connection().State.ToString() != "Open")
+                    {
+                        sqlInfo.Get_Connection().Open();
+                        Debug.Print("Test2: " + sqlInfo.Get_Connection().State.ToString());
+                    }
+
+                    sqlInfo.ExecuteReader(sqlInfo.Get_Command());
+                    Debug.Print(query);
+                    while (sqlInfo.Get_DataReader().Read())
+                    {
+                        Object strData = sqlInfo.Get_DataReader()["Configuration"];
+                        // Configurations are appended to accConfigList, which is never cleared
+                        // here.
+                        accConfigList.Add(Convert.ToString(strData));
+                    }
+
+                    sqlInfo.Get_Connection().Close();
+                }
+            }
+            catch (Exception ex)
+            {
+                Debug.Print("[DeviceDBClass] Sqlite_DB_GetSingleAccessories() : " + ex.Message);
+            }
+        }
+        public void Sqlite_DB_GetImagePath(string table, string field_model)
+        {
+            // Search query for Getting Data.
+            try
+            {
+                using (sqlInfo.CreateCommand(sqlInfo.Get_Connection()))
+                {
+                    // field_model and table are placed straight into the SQL, so they must be
+                    // valid column and table names.
+                    string strQuery = "SELECT " + field_model + ", ImagePath FROM " + table + " Order By " + field_model;
+                    sqlInfo.Get_Command().CommandText = strQuery;
+                    if (sqlInfo.Get_Connection().State.ToString() != "Open")
+                    {
+                        sqlInfo.Get_Connection().Open();
+                        Debug.Print("[DeviceDBClass] DB State : " + sqlInfo.Get_Connection().State.ToString());
+                    }
+
+                    sqlInfo.ExecuteReader(sqlInfo.Get_Command());
+                    while (sqlInfo.Get_DataReader().Read())
+                    {
+                        Object strModel = sqlInfo.Get_DataReader()[field_model];
+                        Object strImagePath = sqlInfo.Get_DataReader()["ImagePath"];
+
+                        // A null or non-text column fails the string cast. Loading then stops, but
+                        // the rows already added stay in list.
+                        ImageInfo imageInfo = new ImageInfo((string)strModel, (string)strImagePath);
+                        // Rows are appended, so the old entries must be removed with
+                        // Delete_ImageInfo before reloading.
+                        list.Add(imageInfo);
+                    }
+                    sqlInfo.Get_Connection().Close();
+                }
+
+            }
+            catch (Exception ex)
+            {
+                Debug.Print("[DeviceDBClass] Sqlite_DB_GetImagePath() : " + ex.Message);
+            }
+        }
+
+        public void Delete_ImageInfo()
+        {
+            try
+            {
+                list.Clear();
+            }
+            catch (Exception ex)
+            {
+                Debug.Print("[DeviceDBClass] Delete_ImageInfo() : " + ex.Message);
+            }
+        }
+        /// <summary>
+        /// Returns a new list on each call and null on failure, so callers can tell an error from
+        /// an empty result.
+        /// </summary>
+        public List<string> Sqlite_DBSearch_GetModel(string table, string field_model, string strQuery)
+        {
+            try
+            {
+                List<string> strArrayList = new List<string>();
+
+                using (sqlInfo.CreateCommand(sqlInfo.Get_Connection()))
+                {
+                    sqlInfo.Get_Command().CommandText = strQuery;
+                    if (sqlInfo.Get_Connection().State.ToString() != "Open")
+                    {
+                        sqlInfo.Get_Connection().Open();
+                    }
+                    sqlInfo.ExecuteReader(sqlInfo.Get_Command());
+                    Debug.Print("[DeviceDBClass] " + field_model + " : " + strQuery);
+                    while (sqlInfo.Get_DataReader().Read())
+                    {
+                        // The query must return a column named field_model, or reading the first
+                        // row throws.
+                        Object strModel = sqlInfo.Get_DataReader()[field_model];
+                        strArrayList.Add(Convert.ToString(strModel));
+                    }
+                    sqlInfo.Get_Connection().Close();
+                }
+                return strArrayList;
+            }
+            catch (Exception ex)
+            {
+                Debug.Print("[DeviceDBClass] Sqlite_DBSearch_GetModel() : " + ex.Message);
+                return null;
+            }
+        }
+
+        public List<ImageInfo> getDistinctValues(List<ImageInfo> modelList)
+        {
+            try
+            {
+                // These locals hide the fields of the same names, so the class's list and tmp are
+                // not touched.
+                List<string> tmp = new List<string>();
+                List<ImageInfo> list = new List<ImageInfo>();
+
+                // The first entry for each model is kept and input order is preserved. A null
+                // modelList makes the method return null.
+                for (int i = 0; i < modelList.Count; i++)
+                {
+                    if (tmp.Contains(modelList[i].Get_Model()))
+                    {
+                        continue;
+                    }
+
+                    tmp.Add(modelList[i].Get_Model());
+                    list.Add(modelList[i]);
+                }
+                return list;
+            }
+            catch (Exception ex)
+            {
+                Debug.Print("[DeviceDBClass] getDistinctValues() : " + ex.Message);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Gives the zero-based index of the last group of five for a count. For example, 0 to 5
+        /// give 0, 6 to 10 give 1 and 11 gives 2.
+        /// </summary>
+        public int Get_Count_Calculate(int count)
+        {
+            int result = count / 5;
+            int remainder = count % 5;
+
+            if (result == 0)
+            {
+                return result;
+            }
+            else
+            {
+                // An exact multiple of five would otherwise point one group past the last item.
+                if (remainder == 0)
+                {
+                    return (count / 5) - 1;
+                }
+                else
+                {
+                    return count / 5;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The base versions build nothing and return null. A query comes only from an override.
+        /// </summary>
+        public virtual string Get_SELECT_Query(string strCon, string strIndex, string strOr)
+        {
+            return null;
+        }
+
+        public virtual string Get_SELECT_Query(string strCon, string strIndex, string strOr, string filedname)
+        {
+            return null;
+        }
+
+        public virtual string Get_WHERE_Query(string strCon)
+        {
+            return null;
+        }
+
+        public virtual string Get_WHERE_Query(string strCon, string filedname)
+        {
+            return null;
+        }
+        /// <summary>
+        /// The base version does nothing, so a class without an override builds no query.
+        /// </summary>
+        public virtual void Create_Query(string strCon, string strIndex, int nControlCheck, int nGroupNum, int nControlNum)
+        {
+        }
+        public virtual void Create_Query(string strCon, string strIndex, int nControlCheck, int nGroupNum, int nControlNum, double nOption)
+        {
+        }
+        public virtual void Create_Query(string strCon, string strIndex, int nControlCheck, int nGroupNum, int nControlNum, string table, string filedname)
+        {
+        }
+
+        /// <summary>
+        /// The base version does nothing. Running a query depends on an override.
+        /// </summary>
+        public virtual void Excute_Query()
+        {
+        }
+
+        public virtual void Excute_Query(string filedname)
+        {
+        }
+
+        public virtual void Excute_Uncheck_Query(string strCon, string strIndex, int nControlCheck, int nGroupNum, int nControlNum)
+        {
+        }
+        public virtual void Excute_Uncheck_Query(string strCon, string strIndex, int nControlCheck, int nGroupNum, int nControlNum, string filedname)
+        {
+        }
+    }
+}
