@@ -6,6 +6,7 @@ using System.Windows.Media;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows;
+using ProductsSelector;
 
 namespace DragDropListBox
 {

@@ -51,8 +51,8 @@ namespace DragDropListBox
 
             try
             {
-                // The using block disposes whatever Set_Connection returns when the block ends.
-                using (sqlInfo.Set_Connection(filename))
+                // The connection is kept in sqlInfo for every later query, so it is not disposed here.
+                sqlInfo.Set_Connection(filename);
                 {
                     // This compares the ConnectionState name, so only the Open state skips the
                     // Open call.
@@ -425,9 +425,9 @@ namespace DragDropListBox
                     Debug.Print("[DeviceDBClass] " + field_model + " : " + strQuery);
                     while (sqlInfo.Get_DataReader().Read())
                     {
-                        // The query must return a column named field_model, or reading the first
-                        // row throws.
-                        Object strModel = sqlInfo.Get_DataReader()[field_model];
+                        // SQLite names the result column without its alias, so "Group3.Model" is
+                        // read as "Model".
+                        Object strModel = sqlInfo.Get_DataReader()[field_model.Substring(field_model.LastIndexOf('.') + 1)];
                         strArrayList.Add(Convert.ToString(strModel));
                     }
                     sqlInfo.Get_Connection().Close();

@@ -1,0 +1,96 @@
+using System;
+using System.Globalization;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Data;
+using System.Windows.Input;
+
+namespace DragDropListBox
+{
+    /// <summary>
+    /// The search results (PicturesLeft) and the compare box (PicturesRight) of one Album. Pressing
+    /// a model records it in DragDropHelper.modelSelect; dragging it from the left into the compare
+    /// box chooses it, up to five models.
+    /// </summary>
+    public partial class ucDragDropList : UserControl
+    {
+        private const int MAX_SELECT = 5;
+        private Point startPoint;
+        private FrameworkElement dragContainer = null;
+
+        public ucDragDropList()
+        {
+            InitializeComponent();
+            DragDropHelper.objItemControl = ItemControl_Left;
+        }
+
+        private void UserControl_PreviewMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        {
+            Picture picture = (e.OriginalSource as FrameworkElement)?.DataContext as Picture;
+            DragDropHelper.modelSelect.ImageName = (picture != null) ? picture.Name : null;
+
+            startPoint = e.GetPosition(this);
+            dragContainer = ItemControl_Left.ContainerFromElement((DependencyObject)e.OriginalSource) as FrameworkElement;
+            if (dragContainer != null)
+                DragDropHelper.nItemControl_item = ItemControl_Left.ItemContainerGenerator.IndexFromContainer(dragContainer);
+        }
+
+        private void UserControl_PreviewMouseMove(object sender, MouseEventArgs e)
+        {
+            if (e.LeftButton != MouseButtonState.Pressed || dragContainer == null)
+                return;
+
+            Vector moved = e.GetPosition(this) - startPoint;
+            if (Math.Abs(moved.X) < SystemParameters.MinimumHorizontalDragDistance &&
+                Math.Abs(moved.Y) < SystemParameters.MinimumVerticalDragDistance)
+                return;
+
+            FrameworkElement container = dragContainer;
+            dragContainer = null;
+            DragDrop.DoDragDrop(container, new DataObject(typeof(FrameworkElement), container), DragDropEffects.Copy);
+            // The drop ends the press, so no spec sheet opens for the dragged model.
+            DragDropHelper.Set_Init_SelectModelName();
+        }
+
+        private void ListBox_Right_Drop(object sender, DragEventArgs e)
+        {
+            FrameworkElement container = e.Data.GetData(typeof(FrameworkElement)) as FrameworkElement;
+            Picture picture = (container != null) ? container.DataContext as Picture : null;
+
+            // A model already chosen, or a sixth one, is refused.
+            if (picture == null || DragDropHelper.modelSelectlist.Contains(picture.Name) ||
+                DragDropHelper.modelSelectlist.Count >= MAX_SELECT)
+                return;
+
+            Album album = (Album)DataContext;
+            album.PicturesRight.Add(picture);
+            DragDropHelper.modelSelectlist.Add(picture.Name);
+            DragDropHelper.bDistinctList.Add(picture.Name + ":true");
+            DragDropHelper.element.Add(container);
+            container.IsEnabled = false;
+
+            DragDropHelper.nListView_item = album.PicturesRight.Count - 1;
+            DragDropHelper.cnt++;
+        }
+    }
+
+    /// <summary>
+    /// Resolves a picture's relative location against the program's folder, where its pictures
+    /// are shipped.
+    /// </summary>
+    public class PictureLocationConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            Uri location = value as Uri;
+            if (location == null || location.IsAbsoluteUri)
+                return location;
+            return new Uri(new Uri(AppDomain.CurrentDomain.BaseDirectory), location);
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            throw new NotSupportedException();
+        }
+    }
+}
