@@ -13,7 +13,7 @@ namespace ProductsSelector.App.UserControls {
     /// <summary>
     /// ucSearchOptionCamera
     /// </summary>
-    public partial class ucSearchOptionCamera : System.Windows.Controls.UserControl, System.Windows.Markup.IComponentConnector {
+    public partial class ucSearchOptionCamera : System.Windows.Controls.UserControl {
         private void CheckBox_Power_Poe_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
             if (bLoadCheck == true) {
                 if (CheckBox_Power_Any.IsChecked == true) {

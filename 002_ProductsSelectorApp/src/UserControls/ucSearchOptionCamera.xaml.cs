@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using System.Security.Cryptography;
 using WpfDemoControlLibrary;
-using ProductsSelector.App.Controllers;
 
 namespace ProductsSelector.App.UserControls
 {

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows;
 using System.Diagnostics;
 using System.Collections.Generic;
-using DLL;
 using DragDropListBox;
 
 namespace ProductsSelector.App.UserControls

@@ -9,12 +9,6 @@ namespace ProductsSelector.App.UserControls
     public partial class ucSearchOption_AnalogCamera : UserControl
     {
         /// <summary>
-        /// Every Checked handler calls Button_SelectedOption on this field, so it must be set
-        /// before any box in the panel can be ticked.
-        /// </summary>
-        MainWindow mainWindow;
-
-        /// <summary>
         /// 포커스유형_전체선택
         /// </summary>
         private void CheckBox_FocusType_All_Click(object sender, RoutedEventArgs e)
