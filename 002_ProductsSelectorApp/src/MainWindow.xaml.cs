@@ -270,7 +270,7 @@ namespace ProductsSelector.App
             else if ((uc_RecorderConfig_DVR.Tabcontrol_rec.SelectedIndex == 1) &&
                (uc_RecorderConfig_DVR.Visibility == Visibility.Visible))
             {
-                uc_RecorderConfig_NVR.bClickSelected = bCheck;
+                uc_RecorderConfig_DVR.uc_nvr.bClickSelected = bCheck;
             }
             else if ((uc_RecorderConfig_DVR.Tabcontrol_rec.SelectedIndex == 0) &&
                (uc_RecorderConfig_DVR.Visibility == Visibility.Visible))
@@ -281,7 +281,7 @@ namespace ProductsSelector.App
                (uc_CameraConfig.Visibility == Visibility.Visible))
             {
                 // 2013-11-05 : Add event method
-                uc_AnalogCameraConfig.bClickSelected = bCheck;
+                uc_CameraConfig.uc_an_camera.bClickSelected = bCheck;
             }
             else if ((uc_CameraConfig.Tabcontrol_rec.SelectedIndex == 0) &&
                (uc_CameraConfig.Visibility == Visibility.Visible))
@@ -466,7 +466,8 @@ namespace ProductsSelector.App
                         // Null entries in the selection list are skipped and add no column.
                         if (selectModelName[j] != null)
                         {
-                            if ((uc_RecorderConfig_SW_NVR.Visibility == Visibility.Visible))
+                            if ((uc_RecorderConfig_DVR.Tabcontrol_rec.SelectedIndex == 2) &&
+                                (uc_RecorderConfig_DVR.Visibility == Visibility.Visible))
                             {
                                 device = Show_DeviceMultiSpec("Recorder_SW_NVR", "Select * From Recorder_SW_NVR", null);
                             }
