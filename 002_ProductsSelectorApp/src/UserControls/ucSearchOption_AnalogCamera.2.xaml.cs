@@ -26,7 +26,7 @@ namespace ProductsSelector.App.UserControls
                 Call_Remove_SelectedOption();
             }
             
-            Set_DLL_DBImage("10", nGroup, nControl, false);
+            Set_DLL_DBImage("10", nGroup, nControl, false, 0);
         }
 
         private void RadioBox_WDR_No_Checked(object sender, RoutedEventArgs e)
@@ -41,7 +41,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(11);
             nSelectedCount++;
 
-            Set_DLL_DBImage("11", nGroup, nControl, true);
+            Set_DLL_DBImage("11", nGroup, nControl, true, 0);
         }
 
         private void RadioBox_WDR_No_Unchecked(object sender, RoutedEventArgs e)
@@ -55,7 +55,7 @@ namespace ProductsSelector.App.UserControls
                 Call_Remove_SelectedOption();
             }
 
-            Set_DLL_DBImage("11", nGroup, nControl, false);
+            Set_DLL_DBImage("11", nGroup, nControl, false, 0);
         }
 
         private void CheckBox_Outdoor_All_Click(object sender, RoutedEventArgs e)
@@ -121,7 +121,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(12);
             nSelectedCount++;
 
-            Set_DLL_DBImage("12", nGroup, nControl, true);
+            Set_DLL_DBImage("12", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_Outdoor_In_Unchecked(object sender, RoutedEventArgs e)
@@ -152,7 +152,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("12", nGroup, nControl, false);
+            Set_DLL_DBImage("12", nGroup, nControl, false, 0);
         }
 
         private void CheckBox_Outdoor_IP66_Checked(object sender, RoutedEventArgs e)
@@ -164,7 +164,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(13);
             nSelectedCount++;
 
-            Set_DLL_DBImage("13", nGroup, nControl, true);
+            Set_DLL_DBImage("13", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_Outdoor_IP66_Unchecked(object sender, RoutedEventArgs e)
@@ -185,7 +185,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("13", nGroup, nControl, false);
+            Set_DLL_DBImage("13", nGroup, nControl, false, 0);
         }
 
         private void CheckBox_Outdoor_IP68_Checked(object sender, RoutedEventArgs e)
@@ -199,7 +199,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(60);
             nSelectedCount++;
 
-            Set_DLL_DBImage("60", nGroup, nControl, true);
+            Set_DLL_DBImage("60", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_Outdoor_IP68_Unchecked(object sender, RoutedEventArgs e)
@@ -219,7 +219,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("60", nGroup, nControl, false);
+            Set_DLL_DBImage("60", nGroup, nControl, false, 0);
         }
 
         #region Vandal
@@ -241,9 +241,9 @@ namespace ProductsSelector.App.UserControls
             // nGroup and nControl together address one image slot. nControl is reset before each
             // call because one choice here drives two slots, 0 and 1.
             nControl = 0;
-            Set_DLL_DBImage("14", nGroup, nControl, true);
+            Set_DLL_DBImage("14", nGroup, nControl, true, 0);
             nControl = 1;
-            Set_DLL_DBImage("15", nGroup, nControl, true);
+            Set_DLL_DBImage("15", nGroup, nControl, true, 0);
         }
 
         /// <summary>
@@ -262,9 +262,9 @@ namespace ProductsSelector.App.UserControls
             }
             
             nControl = 0;
-            Set_DLL_DBImage("14", nGroup, nControl, false);
+            Set_DLL_DBImage("14", nGroup, nControl, false, 0);
             nControl = 1;
-            Set_DLL_DBImage("15", nGroup, nControl, false);
+            Set_DLL_DBImage("15", nGroup, nControl, false, 0);
         }
 
         /// <summary>
@@ -278,7 +278,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(14);
             nSelectedCount++;
 
-            Set_DLL_DBImage("14", nGroup, nControl, true);
+            Set_DLL_DBImage("14", nGroup, nControl, true, 0);
         }
 
         private void RadioBox_Vendal_Yes_Unchecked(object sender, RoutedEventArgs e)
@@ -292,7 +292,7 @@ namespace ProductsSelector.App.UserControls
                 Call_Remove_SelectedOption();
             }
 
-            Set_DLL_DBImage("14", nGroup, nControl, false);
+            Set_DLL_DBImage("14", nGroup, nControl, false, 0);
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(15);
             nSelectedCount++;
 
-            Set_DLL_DBImage("15", nGroup, nControl, true);
+            Set_DLL_DBImage("15", nGroup, nControl, true, 0);
         }
 
         private void RadioBox_Vendal_No_Unchecked(object sender, RoutedEventArgs e)
@@ -320,7 +320,7 @@ namespace ProductsSelector.App.UserControls
                 Call_Remove_SelectedOption();
             }
             
-            Set_DLL_DBImage("15", nGroup, nControl, false);
+            Set_DLL_DBImage("15", nGroup, nControl, false, 0);
         }
 
         #endregion
@@ -336,9 +336,9 @@ namespace ProductsSelector.App.UserControls
             nSelectedCount++;
 
             nControl = 0;
-            Set_DLL_DBImage("16", nGroup, nControl, true);
+            Set_DLL_DBImage("16", nGroup, nControl, true, 0);
             nControl = 1;
-            Set_DLL_DBImage("17", nGroup, nControl, true);
+            Set_DLL_DBImage("17", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_Builtin_All_Unchecked(object sender, RoutedEventArgs e)
@@ -356,9 +356,9 @@ namespace ProductsSelector.App.UserControls
             }
             
             nControl = 0;
-            Set_DLL_DBImage("16", nGroup, nControl, false);
+            Set_DLL_DBImage("16", nGroup, nControl, false, 0);
             nControl = 1;
-            Set_DLL_DBImage("17", nGroup, nControl, false);
+            Set_DLL_DBImage("17", nGroup, nControl, false, 0);
         }
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(16);
             nSelectedCount++;
 
-            Set_DLL_DBImage("16", nGroup, nControl, true);
+            Set_DLL_DBImage("16", nGroup, nControl, true, 0);
         }
 
         private void Radio_Builtin_Yes_Unchecked(object sender, RoutedEventArgs e)
@@ -386,7 +386,7 @@ namespace ProductsSelector.App.UserControls
                 Call_Remove_SelectedOption();
             }
             
-            Set_DLL_DBImage("16", nGroup, nControl, false);
+            Set_DLL_DBImage("16", nGroup, nControl, false, 0);
         }
 
         /// <summary>
@@ -400,7 +400,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(17);
             nSelectedCount++;
 
-            Set_DLL_DBImage("17", nGroup, nControl, true);
+            Set_DLL_DBImage("17", nGroup, nControl, true, 0);
         }
 
         private void Radio_Builtin_No_Unchecked(object sender, RoutedEventArgs e)
@@ -414,7 +414,7 @@ namespace ProductsSelector.App.UserControls
                 Call_Remove_SelectedOption();
             }
             
-            Set_DLL_DBImage("17", nGroup, nControl, false);
+            Set_DLL_DBImage("17", nGroup, nControl, false, 0);
         }
         #endregion
 
@@ -429,9 +429,9 @@ namespace ProductsSelector.App.UserControls
             nSelectedCount++;
 
             nControl = 0;
-            Set_DLL_DBImage("18", nGroup, nControl, true);
+            Set_DLL_DBImage("18", nGroup, nControl, true, 0);
             nControl = 1;
-            Set_DLL_DBImage("19", nGroup, nControl, true);
+            Set_DLL_DBImage("19", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_RS485_All_Unchecked(object sender, RoutedEventArgs e)
@@ -447,9 +447,9 @@ namespace ProductsSelector.App.UserControls
             }
             
             nControl = 0;
-            Set_DLL_DBImage("18", nGroup, nControl, false);
+            Set_DLL_DBImage("18", nGroup, nControl, false, 0);
             nControl = 1;
-            Set_DLL_DBImage("19", nGroup, nControl, false);
+            Set_DLL_DBImage("19", nGroup, nControl, false, 0);
         }
 
         /// <summary>
@@ -463,7 +463,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(18);
             nSelectedCount++;
 
-            Set_DLL_DBImage("18", nGroup, nControl, true);
+            Set_DLL_DBImage("18", nGroup, nControl, true, 0);
         }
 
         private void Radio_RS485_Yes_Unchecked(object sender, RoutedEventArgs e)
@@ -477,7 +477,7 @@ namespace ProductsSelector.App.UserControls
                 Call_Remove_SelectedOption();
             }
             
-            Set_DLL_DBImage("18", nGroup, nControl, false);
+            Set_DLL_DBImage("18", nGroup, nControl, false, 0);
         }
 
         /// <summary>
@@ -491,7 +491,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(19);
             nSelectedCount++;
 
-            Set_DLL_DBImage("19", nGroup, nControl, true);
+            Set_DLL_DBImage("19", nGroup, nControl, true, 0);
         }
 
         private void Radio_RS485_No_Unchecked(object sender, RoutedEventArgs e)
@@ -505,7 +505,7 @@ namespace ProductsSelector.App.UserControls
                 Call_Remove_SelectedOption();
             }
             
-            Set_DLL_DBImage("19", nGroup, nControl, false);
+            Set_DLL_DBImage("19", nGroup, nControl, false, 0);
         }
         #endregion
 
@@ -605,7 +605,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(20);
             nSelectedCount++;
 
-            Set_DLL_DBImage("20", nGroup, nControl, true);
+            Set_DLL_DBImage("20", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_AlarmIn_No_Unchecked(object sender, RoutedEventArgs e)
@@ -631,7 +631,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("20", nGroup, nControl, false);
+            Set_DLL_DBImage("20", nGroup, nControl, false, 0);
         }
 
         private void CheckBox_AlarmIn_1_Checked(object sender, RoutedEventArgs e)
@@ -643,7 +643,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(21);
             nSelectedCount++;
 
-            Set_DLL_DBImage("21", nGroup, nControl, true);
+            Set_DLL_DBImage("21", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_AlarmIn_1_Unchecked(object sender, RoutedEventArgs e)
@@ -664,7 +664,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("21", nGroup, nControl, false);
+            Set_DLL_DBImage("21", nGroup, nControl, false, 0);
         }
 
         private void CheckBox_AlarmIn_2_Checked(object sender, RoutedEventArgs e)
@@ -676,7 +676,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(22);
             nSelectedCount++;
 
-            Set_DLL_DBImage("22", nGroup, nControl, true);
+            Set_DLL_DBImage("22", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_AlarmIn_2_Unchecked(object sender, RoutedEventArgs e)
@@ -697,7 +697,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("22", nGroup, nControl, false);
+            Set_DLL_DBImage("22", nGroup, nControl, false, 0);
         }
 
         private void CheckBox_AlarmIn_3_Checked(object sender, RoutedEventArgs e)
@@ -710,7 +710,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(63);
             nSelectedCount++;
 
-            Set_DLL_DBImage("63", nGroup, nControl, true);
+            Set_DLL_DBImage("63", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_AlarmIn_3_Unchecked(object sender, RoutedEventArgs e)
@@ -731,7 +731,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("63", nGroup, nControl, false);
+            Set_DLL_DBImage("63", nGroup, nControl, false, 0);
         }
 
         private void CheckBox_AlarmIn_4_Checked(object sender, RoutedEventArgs e)
@@ -743,7 +743,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(23);
             nSelectedCount++;
 
-            Set_DLL_DBImage("23", nGroup, nControl, true);
+            Set_DLL_DBImage("23", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_AlarmIn_4_Unchecked(object sender, RoutedEventArgs e)
@@ -764,7 +764,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("23", nGroup, nControl, false);
+            Set_DLL_DBImage("23", nGroup, nControl, false, 0);
         }
 
         /// <summary>
@@ -779,7 +779,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(24);
             nSelectedCount++;
 
-            Set_DLL_DBImage("24", nGroup, nControl, true);
+            Set_DLL_DBImage("24", nGroup, nControl, true, 0);
         }
         #endregion
     }

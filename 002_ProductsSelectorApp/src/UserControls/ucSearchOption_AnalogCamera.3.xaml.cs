@@ -34,7 +34,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("24", nGroup, nControl, false);
+            Set_DLL_DBImage("24", nGroup, nControl, false, 0);
         }
 
         private void Radio_Alarmout_All_Click(object sender, RoutedEventArgs e)
@@ -129,7 +129,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(61);
             nSelectedCount++;
 
-            Set_DLL_DBImage("61", nGroup, nControl, true);
+            Set_DLL_DBImage("61", nGroup, nControl, true, 0);
         }
 
         private void Radio_Alarmout_No_Unchecked(object sender, RoutedEventArgs e)
@@ -155,7 +155,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("61", nGroup, nControl, false);
+            Set_DLL_DBImage("61", nGroup, nControl, false, 0);
         }
 
         private void Radio_Alarmout_1_Checked(object sender, RoutedEventArgs e)
@@ -171,7 +171,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(25);
             nSelectedCount++;
 
-            Set_DLL_DBImage("25", nGroup, nControl, true);
+            Set_DLL_DBImage("25", nGroup, nControl, true, 0);
         }
 
         private void Radio_Alarmout_1_Unchecked(object sender, RoutedEventArgs e)
@@ -191,7 +191,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("25", nGroup, nControl, false);
+            Set_DLL_DBImage("25", nGroup, nControl, false, 0);
 
         }
 
@@ -209,7 +209,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(26);
             nSelectedCount++;
 
-            Set_DLL_DBImage("26", nGroup, nControl, true);
+            Set_DLL_DBImage("26", nGroup, nControl, true, 0);
         }
 
         private void Radio_Alarmout_2_Unchecked(object sender, RoutedEventArgs e)
@@ -229,7 +229,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("26", nGroup, nControl, false);
+            Set_DLL_DBImage("26", nGroup, nControl, false, 0);
 
         }
 
@@ -246,7 +246,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(27);
             nSelectedCount++;
 
-            Set_DLL_DBImage("27", nGroup, nControl, true);
+            Set_DLL_DBImage("27", nGroup, nControl, true, 0);
         }
 
         private void Radio_Alarmout_3_Unchecked(object sender, RoutedEventArgs e)
@@ -266,7 +266,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("27", nGroup, nControl, false);
+            Set_DLL_DBImage("27", nGroup, nControl, false, 0);
 
         }
 
@@ -283,7 +283,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(28);
             nSelectedCount++;
 
-            Set_DLL_DBImage("28", nGroup, nControl, true);
+            Set_DLL_DBImage("28", nGroup, nControl, true, 0);
         }
 
         private void Radio_Alarmout_4_Unchecked(object sender, RoutedEventArgs e)
@@ -303,7 +303,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("28", nGroup, nControl, false);
+            Set_DLL_DBImage("28", nGroup, nControl, false, 0);
 
         }
 
@@ -379,7 +379,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(29);
             nSelectedCount++;
 
-            Set_DLL_DBImage("29", nGroup, nControl, true);
+            Set_DLL_DBImage("29", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_Power_12VDC_Unchecked(object sender, RoutedEventArgs e)
@@ -400,7 +400,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("29", nGroup, nControl, false);
+            Set_DLL_DBImage("29", nGroup, nControl, false, 0);
         }
 
         private void CheckBox_Power_24AC_Checked(object sender, RoutedEventArgs e)
@@ -416,7 +416,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(30);
             nSelectedCount++;
 
-            Set_DLL_DBImage("30", nGroup, nControl, true);
+            Set_DLL_DBImage("30", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_Power_24VAC_Unchecked(object sender, RoutedEventArgs e)
@@ -436,7 +436,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("30", nGroup, nControl, false);
+            Set_DLL_DBImage("30", nGroup, nControl, false, 0);
         }
 
         private void CheckBox_Power_28AC_Checked(object sender, RoutedEventArgs e)
@@ -454,7 +454,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(65);
             nSelectedCount++;
 
-            Set_DLL_DBImage("65", nGroup, nControl, true);
+            Set_DLL_DBImage("65", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_Power_28VAC_Unchecked(object sender, RoutedEventArgs e)
@@ -473,7 +473,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("65", nGroup, nControl, false);
+            Set_DLL_DBImage("65", nGroup, nControl, false, 0);
         }
 
         private void CheckBox_Power_230VAC_Checked(object sender, RoutedEventArgs e)
@@ -491,7 +491,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(64);
             nSelectedCount++;
 
-            Set_DLL_DBImage("64", nGroup, nControl, true);
+            Set_DLL_DBImage("64", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_Power_230VAC_Unchecked(object sender, RoutedEventArgs e)
@@ -510,7 +510,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("64", nGroup, nControl, false);
+            Set_DLL_DBImage("64", nGroup, nControl, false, 0);
         }
 
         /// <summary>
@@ -585,7 +585,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(31);
             nSelectedCount++;
 
-            Set_DLL_DBImage("31", nGroup, nControl, true);
+            Set_DLL_DBImage("31", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_SensorSize_2_Unchecked(object sender, RoutedEventArgs e)
@@ -606,7 +606,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("31", nGroup, nControl, false);
+            Set_DLL_DBImage("31", nGroup, nControl, false, 0);
         }
 
         private void CheckBox_SensorSize_3_Checked(object sender, RoutedEventArgs e)
@@ -622,7 +622,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(32);
             nSelectedCount++;
 
-            Set_DLL_DBImage("32", nGroup, nControl, true);
+            Set_DLL_DBImage("32", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_SensorSize_3_Unchecked(object sender, RoutedEventArgs e)
@@ -642,7 +642,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("32", nGroup, nControl, false);
+            Set_DLL_DBImage("32", nGroup, nControl, false, 0);
 
         }
 
@@ -659,7 +659,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(33);
             nSelectedCount++;
 
-            Set_DLL_DBImage("33", nGroup, nControl, true);
+            Set_DLL_DBImage("33", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_SensorSize_4_Unchecked(object sender, RoutedEventArgs e)
@@ -679,7 +679,7 @@ namespace ProductsSelector.App.UserControls
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
 
-            Set_DLL_DBImage("33", nGroup, nControl, false);
+            Set_DLL_DBImage("33", nGroup, nControl, false, 0);
         }
 
         private void CheckBox_SensorSize_QVGA_Checked(object sender, RoutedEventArgs e)
@@ -695,7 +695,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(34);
             nSelectedCount++;
 
-            Set_DLL_DBImage("34", nGroup, nControl, true);
+            Set_DLL_DBImage("34", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_SensorSize_QVGA_Unchecked(object sender, RoutedEventArgs e)
@@ -714,7 +714,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("34", nGroup, nControl, false);
+            Set_DLL_DBImage("34", nGroup, nControl, false, 0);
         }
 
         private void Radio_BuiltinLens_All_Checked(object sender, RoutedEventArgs e)
@@ -731,10 +731,10 @@ namespace ProductsSelector.App.UserControls
             nSelectedCount++;
 
             nControl = 0;
-            Set_DLL_DBImage("35", nGroup, nControl, true);
+            Set_DLL_DBImage("35", nGroup, nControl, true, 0);
 
             nControl = 1;
-            Set_DLL_DBImage("36", nGroup, nControl, true);
+            Set_DLL_DBImage("36", nGroup, nControl, true, 0);
 
         }
 
@@ -753,10 +753,10 @@ namespace ProductsSelector.App.UserControls
             }
 
             nControl = 0;
-            Set_DLL_DBImage("35", nGroup, nControl, false);
+            Set_DLL_DBImage("35", nGroup, nControl, false, 0);
 
             nControl = 1;
-            Set_DLL_DBImage("36", nGroup, nControl, false);
+            Set_DLL_DBImage("36", nGroup, nControl, false, 0);
         }
 
         private void Radio_BuiltinLens_Yes_Checked(object sender, RoutedEventArgs e)
@@ -775,7 +775,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(35);
             nSelectedCount++;
 
-            Set_DLL_DBImage("35", nGroup, nControl, true);
+            Set_DLL_DBImage("35", nGroup, nControl, true, 0);
 
         }
 
@@ -792,7 +792,7 @@ namespace ProductsSelector.App.UserControls
                 Call_Remove_SelectedOption();
             }
 
-            Set_DLL_DBImage("35", nGroup, nControl, false);
+            Set_DLL_DBImage("35", nGroup, nControl, false, 0);
         }
 
         private void Radio_BuiltinLens_No_Checked(object sender, RoutedEventArgs e)
@@ -809,7 +809,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(36);
             nSelectedCount++;
 
-            Set_DLL_DBImage("36", nGroup, nControl, true);
+            Set_DLL_DBImage("36", nGroup, nControl, true, 0);
         }
 
         private void Radio_BuiltinLens_No_Unchecked(object sender, RoutedEventArgs e)
@@ -826,7 +826,7 @@ namespace ProductsSelector.App.UserControls
                 Call_Remove_SelectedOption();
             }
 
-            Set_DLL_DBImage("36", nGroup, nControl, false);
+            Set_DLL_DBImage("36", nGroup, nControl, false, 0);
         }
     }
 }
