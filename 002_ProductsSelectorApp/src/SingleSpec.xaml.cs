@@ -611,7 +611,7 @@ namespace ProductsSelector.App
                 cell6.VerticalAlignment = 1;
                 cell6.Colspan = 4;
                 
-                cell6.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                cell6.BorderColor = iTextSharp.text.BaseColor.White;
                 cell6.Border = PdfPCell.TOP_BORDER | PdfPCell.LEFT_BORDER | PdfPCell.RIGHT_BORDER;
                 tb.AddCell(cell6);
 
@@ -634,7 +634,7 @@ namespace ProductsSelector.App
                 gridImg.AddElement(image);
                 gridImg.HorizontalAlignment = 1;
                 gridImg.VerticalAlignment = 5;
-                gridImg.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                gridImg.BorderColor = iTextSharp.text.BaseColor.White;
                 gridImg.Border = PdfPCell.NO_BORDER;
 
                 //여기까지=========================================
@@ -652,7 +652,7 @@ namespace ProductsSelector.App
                 cell18.Colspan = 3;
                 cell18.VerticalAlignment = 5;
                 
-                cell18.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                cell18.BorderColor = iTextSharp.text.BaseColor.White;
                 cell18.Border = PdfPCell.NO_BORDER;
 
 
@@ -739,6 +739,7 @@ namespace ProductsSelector.App
                         // Printing goes through the shell "print" verb of whatever program handles
                         // .pdf files. The chosen printer's name is passed as its argument.
                         p.StartInfo.Verb = "print";
+                        p.StartInfo.UseShellExecute = true;
                         p.StartInfo.Arguments = dialog.PrinterSettings.PrinterName;
                         p.StartInfo.FileName = strPath;
 
@@ -853,7 +854,7 @@ namespace ProductsSelector.App
                     cell6.HorizontalAlignment = 1;
                     cell6.VerticalAlignment = 1;
                     cell6.Colspan = 4;
-                    cell6.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                    cell6.BorderColor = iTextSharp.text.BaseColor.White;
                     cell6.Border = PdfPCell.TOP_BORDER | PdfPCell.LEFT_BORDER | PdfPCell.RIGHT_BORDER;
 
                     tb.AddCell(cell6);
@@ -872,7 +873,7 @@ namespace ProductsSelector.App
                     gridImg.AddElement(image);
                     gridImg.HorizontalAlignment = 1;
                     gridImg.VerticalAlignment = 5;
-                    gridImg.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                    gridImg.BorderColor = iTextSharp.text.BaseColor.White;
                     gridImg.Border = PdfPCell.NO_BORDER;
 
                     //여기까지=========================================
@@ -883,7 +884,7 @@ namespace ProductsSelector.App
                     PdfPCell cell18 = new PdfPCell(new Paragraph(new Chunk(Text_ModelName.Text, f18)));                    
                     cell18.Colspan = 3;                    
                     cell18.VerticalAlignment = 5;
-                    cell18.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                    cell18.BorderColor = iTextSharp.text.BaseColor.White;
                     cell18.Border = PdfPCell.NO_BORDER;
 
 
@@ -966,7 +967,7 @@ namespace ProductsSelector.App
 
             PdfPCell cell = new PdfPCell(new Paragraph(new Chunk(strText, f10)));
             cell.Colspan = 3;
-            cell.BackgroundColor = BaseColor.GRAY;
+            cell.BackgroundColor = BaseColor.Gray;
             cell.VerticalAlignment = 5;
             
 
@@ -987,7 +988,7 @@ namespace ProductsSelector.App
             PdfPCell cell = new PdfPCell(new Paragraph(new Chunk(strText, f7)));
             cell.Colspan = 1;
 
-            cell.BackgroundColor = BaseColor.LIGHT_GRAY;
+            cell.BackgroundColor = BaseColor.LightGray;
             cell.VerticalAlignment = 5;
             return cell;
         }

@@ -837,7 +837,7 @@ namespace ProductsSelector.App.UserControls
                 PdfPCell headcell = new PdfPCell(new Paragraph(new Chunk("[Contoso Vision] Network Product Selector - Result", headcellFont)));
                 headcell.HorizontalAlignment = Element.ALIGN_CENTER;
                 headcell.VerticalAlignment = Element.ALIGN_CENTER;
-                headcell.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                headcell.BorderColor = iTextSharp.text.BaseColor.White;
                 // The border flags are distinct bits, so adding them equals OR-ing them. With a
                 // white border color the title cell shows no visible frame.
                 headcell.Border = iTextSharp.text.Rectangle.TOP_BORDER + iTextSharp.text.Rectangle.LEFT_BORDER + iTextSharp.text.Rectangle.RIGHT_BORDER;
@@ -949,6 +949,7 @@ namespace ProductsSelector.App.UserControls
                         Process p = new Process();
                         p.StartInfo.CreateNoWindow = true;
                         p.StartInfo.Verb = "print";
+                        p.StartInfo.UseShellExecute = true;
                         // The printer name is passed as the argument to the print verb handler.
                         p.StartInfo.Arguments = dialog.PrinterSettings.PrinterName;
                         p.StartInfo.FileName = filename2;
@@ -1043,7 +1044,7 @@ namespace ProductsSelector.App.UserControls
                     PdfPCell headcell = new PdfPCell(new Paragraph(new Chunk("[Contoso Vision] Network Product Selector - Result", headcellFont)));
                     headcell.HorizontalAlignment = Element.ALIGN_CENTER;
                     headcell.VerticalAlignment = Element.ALIGN_CENTER;
-                    headcell.BorderColor = iTextSharp.text.BaseColor.WHITE;
+                    headcell.BorderColor = iTextSharp.text.BaseColor.White;
                     headcell.Border = iTextSharp.text.Rectangle.TOP_BORDER + iTextSharp.text.Rectangle.LEFT_BORDER + iTextSharp.text.Rectangle.RIGHT_BORDER;
                     headTable.AddCell(headcell);
 
@@ -1154,7 +1155,7 @@ namespace ProductsSelector.App.UserControls
             // Spans the whole row, so a category bar counts as one complete row.
             headCell.Colspan = cellCount;
 
-            headCell.BackgroundColor = iTextSharp.text.BaseColor.GRAY;
+            headCell.BackgroundColor = iTextSharp.text.BaseColor.Gray;
 
             headCell.VerticalAlignment = Element.ALIGN_MIDDLE;
 
@@ -1174,7 +1175,7 @@ namespace ProductsSelector.App.UserControls
 
             headCell.Colspan = 1;
 
-            headCell.BackgroundColor = iTextSharp.text.BaseColor.LIGHT_GRAY;
+            headCell.BackgroundColor = iTextSharp.text.BaseColor.LightGray;
 
             headCell.VerticalAlignment = Element.ALIGN_MIDDLE;
 

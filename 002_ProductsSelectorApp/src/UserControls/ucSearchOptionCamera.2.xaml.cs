@@ -27,7 +27,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Call_Remove_SelectedOption();
             }
-            Set_DLL_DBImage("29", nGroup, nControl, false);
+            Set_DLL_DBImage("29", nGroup, nControl, false, 0);
         }
         private void Radio_AVO_No_Checked(object sender, RoutedEventArgs e)
         {
@@ -39,7 +39,7 @@ namespace ProductsSelector.App.UserControls
             mainWindow.Button_SelectedOption(strText, Radio_AVO_No, TreeView_AVO);
             nSelectList.Add(30);
             nSelectedCount++;
-            Set_DLL_DBImage("30", nGroup, nControl, true);
+            Set_DLL_DBImage("30", nGroup, nControl, true, 0);
         }
         private void Radio_AVO_No_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -51,7 +51,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Call_Remove_SelectedOption();
             }
-            Set_DLL_DBImage("30", nGroup, nControl, false);
+            Set_DLL_DBImage("30", nGroup, nControl, false, 0);
         }
         private void Radio_RS485_Any_Checked(object sender, RoutedEventArgs e)
         {
@@ -65,9 +65,9 @@ namespace ProductsSelector.App.UserControls
             // Any covers both controls of group 10, 0 for Yes and 1 for No, so nControl is reset
             // before each Set_DLL_DBImage call.
             nControl = 0;
-            Set_DLL_DBImage("31", nGroup, nControl, true);
+            Set_DLL_DBImage("31", nGroup, nControl, true, 0);
             nControl = 1;
-            Set_DLL_DBImage("32", nGroup, nControl, true);
+            Set_DLL_DBImage("32", nGroup, nControl, true, 0);
         }
         private void Radio_RS485_Any_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -83,9 +83,9 @@ namespace ProductsSelector.App.UserControls
             // Both images are switched off, matching the two that Radio_RS485_Any_Checked switched
             // on.
             nControl = 0;
-            Set_DLL_DBImage("31", nGroup, nControl, false);
+            Set_DLL_DBImage("31", nGroup, nControl, false, 0);
             nControl = 1;
-            Set_DLL_DBImage("32", nGroup, nControl, false);
+            Set_DLL_DBImage("32", nGroup, nControl, false, 0);
         }
         private void Radio_RS485_Yes_Checked(object sender, RoutedEventArgs e)
         {
@@ -95,7 +95,7 @@ namespace ProductsSelector.App.UserControls
             mainWindow.Button_SelectedOption(strText, Radio_RS485_Yes, TreeView_RS485);
             nSelectList.Add(31);
             nSelectedCount++;
-            Set_DLL_DBImage("31", nGroup, nControl, true);
+            Set_DLL_DBImage("31", nGroup, nControl, true, 0);
         }
         private void Radio_RS485_Yes_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -107,7 +107,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Call_Remove_SelectedOption();
             }
-            Set_DLL_DBImage("31", nGroup, nControl, false);
+            Set_DLL_DBImage("31", nGroup, nControl, false, 0);
         }
         private void Radio_RS485_No_Checked(object sender, RoutedEventArgs e)
         {
@@ -117,7 +117,7 @@ namespace ProductsSelector.App.UserControls
             mainWindow.Button_SelectedOption(strText, Radio_RS485_No, TreeView_RS485);
             nSelectList.Add(32);
             nSelectedCount++;
-            Set_DLL_DBImage("32", nGroup, nControl, true);
+            Set_DLL_DBImage("32", nGroup, nControl, true, 0);
         }
         private void Radio_RS485_No_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -129,7 +129,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Call_Remove_SelectedOption();
             }
-            Set_DLL_DBImage("32", nGroup, nControl, false);
+            Set_DLL_DBImage("32", nGroup, nControl, false, 0);
         }
         private void Radio_SD_Any_Checked(object sender, RoutedEventArgs e)
         {
@@ -141,9 +141,9 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(133);
             nSelectedCount++;
             nControl = 0;
-            Set_DLL_DBImage("33", nGroup, nControl, true);
+            Set_DLL_DBImage("33", nGroup, nControl, true, 0);
             nControl = 1;
-            Set_DLL_DBImage("34", nGroup, nControl, true);
+            Set_DLL_DBImage("34", nGroup, nControl, true, 0);
         }
         private void Radio_SD_Any_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -156,9 +156,9 @@ namespace ProductsSelector.App.UserControls
             }
             nControl = 0;
             // Both SD images are switched off, matching the pair switched on when Any was checked.
-            Set_DLL_DBImage("33", nGroup, nControl, false);
+            Set_DLL_DBImage("33", nGroup, nControl, false, 0);
             nControl = 1;
-            Set_DLL_DBImage("34", nGroup, nControl, false);
+            Set_DLL_DBImage("34", nGroup, nControl, false, 0);
         }
         private void Radio_SD_Yes_Checked(object sender, RoutedEventArgs e)
         {
@@ -168,7 +168,7 @@ namespace ProductsSelector.App.UserControls
             mainWindow.Button_SelectedOption(strText, Radio_SD_Yes, TreeView_SD);
             nSelectList.Add(33);
             nSelectedCount++;
-            Set_DLL_DBImage("33", nGroup, nControl, true);
+            Set_DLL_DBImage("33", nGroup, nControl, true, 0);
         }
         private void Radio_SD_Yes_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -180,7 +180,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Call_Remove_SelectedOption();
             }
-            Set_DLL_DBImage("33", nGroup, nControl, false);
+            Set_DLL_DBImage("33", nGroup, nControl, false, 0);
         }
         private void Radio_SD_No_Checked(object sender, RoutedEventArgs e)
         {
@@ -190,7 +190,7 @@ namespace ProductsSelector.App.UserControls
             mainWindow.Button_SelectedOption(strText, Radio_SD_No, TreeView_SD);
             nSelectList.Add(34);
             nSelectedCount++;
-            Set_DLL_DBImage("34", nGroup, nControl, true);
+            Set_DLL_DBImage("34", nGroup, nControl, true, 0);
         }
         private void Radio_SD_No_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -202,7 +202,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Call_Remove_SelectedOption();
             }
-            Set_DLL_DBImage("34", nGroup, nControl, false);
+            Set_DLL_DBImage("34", nGroup, nControl, false, 0);
         }
         private void CheckBox_AlarmIn_Any_Click(object sender, RoutedEventArgs e)
         {
@@ -279,7 +279,7 @@ namespace ProductsSelector.App.UserControls
             mainWindow.Button_SelectedOption(strText, CheckBox_AlarmIn_1, TreeView_AlarmIn);
             nSelectList.Add(35);
             nSelectedCount++;
-            Set_DLL_DBImage("35", nGroup, nControl, true);
+            Set_DLL_DBImage("35", nGroup, nControl, true, 0);
         }
         private void CheckBox_AlarmIn_1_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -305,7 +305,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("35", nGroup, nControl, false);
+            Set_DLL_DBImage("35", nGroup, nControl, false, 0);
         }
         private void CheckBox_AlarmIn_2_Checked(object sender, RoutedEventArgs e)
         {
@@ -316,7 +316,7 @@ namespace ProductsSelector.App.UserControls
             mainWindow.Button_SelectedOption(strText, CheckBox_AlarmIn_2, TreeView_AlarmIn);
             nSelectList.Add(36);
             nSelectedCount++;
-            Set_DLL_DBImage("36", nGroup, nControl, true);
+            Set_DLL_DBImage("36", nGroup, nControl, true, 0);
         }
         private void CheckBox_AlarmIn_2_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -332,7 +332,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("36", nGroup, nControl, false);
+            Set_DLL_DBImage("36", nGroup, nControl, false, 0);
         }
         private void CheckBox_AlarmIn_4_Checked(object sender, RoutedEventArgs e)
         {
@@ -343,7 +343,7 @@ namespace ProductsSelector.App.UserControls
             mainWindow.Button_SelectedOption(strText, CheckBox_AlarmIn_4, TreeView_AlarmIn);
             nSelectList.Add(37);
             nSelectedCount++;
-            Set_DLL_DBImage("37", nGroup, nControl, true);
+            Set_DLL_DBImage("37", nGroup, nControl, true, 0);
         }
         private void CheckBox_AlarmIn_4_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -359,7 +359,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("37", nGroup, nControl, false);
+            Set_DLL_DBImage("37", nGroup, nControl, false, 0);
         }
         private void CheckBox_AlarmIn_8_Checked(object sender, RoutedEventArgs e)
         {
@@ -370,7 +370,7 @@ namespace ProductsSelector.App.UserControls
             mainWindow.Button_SelectedOption(strText, CheckBox_AlarmIn_8, TreeView_AlarmIn);
             nSelectList.Add(38);
             nSelectedCount++;
-            Set_DLL_DBImage("38", nGroup, nControl, true);
+            Set_DLL_DBImage("38", nGroup, nControl, true, 0);
         }
         private void CheckBox_AlarmIn_8_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -386,7 +386,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("38", nGroup, nControl, false);
+            Set_DLL_DBImage("38", nGroup, nControl, false, 0);
         }
         private void CheckBox_AlarmIn_No_Checked(object sender, RoutedEventArgs e)
         {
@@ -400,7 +400,7 @@ namespace ProductsSelector.App.UserControls
             // changed together.
             nSelectList.Add(73);
             nSelectedCount++;
-            Set_DLL_DBImage("73", nGroup, nControl, true);
+            Set_DLL_DBImage("73", nGroup, nControl, true, 0);
         }
         private void CheckBox_AlarmIn_No_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -418,7 +418,7 @@ namespace ProductsSelector.App.UserControls
             }
             // The image code must match the 73 looked up above, or the list and the pictures drift
             // apart.
-            Set_DLL_DBImage("73", nGroup, nControl, false);
+            Set_DLL_DBImage("73", nGroup, nControl, false, 0);
         }
         private void Radio_Alarmout_Any_Click(object sender, RoutedEventArgs e)
         {
@@ -480,7 +480,7 @@ namespace ProductsSelector.App.UserControls
             mainWindow.Button_SelectedOption(strText, Radio_Alarmout_1, TreeView_Alarmout);
             nSelectList.Add(39);
             nSelectedCount++;
-            Set_DLL_DBImage("39", nGroup, nControl, true);
+            Set_DLL_DBImage("39", nGroup, nControl, true, 0);
         }
         private void Radio_Alarmout_1_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -500,7 +500,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("39", nGroup, nControl, false);
+            Set_DLL_DBImage("39", nGroup, nControl, false, 0);
         }
         private void Radio_Alarmout_2_Checked(object sender, RoutedEventArgs e)
         {
@@ -511,7 +511,7 @@ namespace ProductsSelector.App.UserControls
             mainWindow.Button_SelectedOption(strText, Radio_Alarmout_2, TreeView_Alarmout);
             nSelectList.Add(40);
             nSelectedCount++;
-            Set_DLL_DBImage("40", nGroup, nControl, true);
+            Set_DLL_DBImage("40", nGroup, nControl, true, 0);
         }
         private void Radio_Alarmout_2_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -527,7 +527,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("40", nGroup, nControl, false);
+            Set_DLL_DBImage("40", nGroup, nControl, false, 0);
         }
         private void Radio_Alarmout_4_Checked(object sender, RoutedEventArgs e)
         {
@@ -538,7 +538,7 @@ namespace ProductsSelector.App.UserControls
             mainWindow.Button_SelectedOption(strText, Radio_Alarmout_4, TreeView_Alarmout);
             nSelectList.Add(41);
             nSelectedCount++;
-            Set_DLL_DBImage("41", nGroup, nControl, true);
+            Set_DLL_DBImage("41", nGroup, nControl, true, 0);
         }
         private void Radio_Alarmout_4_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -554,7 +554,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("41", nGroup, nControl, false);
+            Set_DLL_DBImage("41", nGroup, nControl, false, 0);
         }
         private void Radio_Alarmout_No_Checked(object sender, RoutedEventArgs e)
         {
@@ -567,7 +567,7 @@ namespace ProductsSelector.App.UserControls
             // nSelectList and Set_DLL_DBImage must get the same number.
             nSelectList.Add(74);
             nSelectedCount++;
-            Set_DLL_DBImage("74", nGroup, nControl, true);
+            Set_DLL_DBImage("74", nGroup, nControl, true, 0);
         }
         private void Radio_Alarmout_No_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -583,7 +583,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("74", nGroup, nControl, false);
+            Set_DLL_DBImage("74", nGroup, nControl, false, 0);
         }
         private void CheckBox_Power_Any_Click(object sender, RoutedEventArgs e)
         {
@@ -649,7 +649,7 @@ namespace ProductsSelector.App.UserControls
             mainWindow.Button_SelectedOption(strText, CheckBox_Power_Poe, TreeView_Power);
             nSelectList.Add(42);
             nSelectedCount++;
-            Set_DLL_DBImage("42", nGroup, nControl, true);
+            Set_DLL_DBImage("42", nGroup, nControl, true, 0);
         }
     }
 }

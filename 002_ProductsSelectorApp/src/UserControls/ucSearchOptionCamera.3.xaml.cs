@@ -33,7 +33,7 @@ namespace ProductsSelector.App.UserControls
 
             // The same code, group and control are passed with false in the matching Unchecked
             // handler to undo this call.
-            Set_DLL_DBImage("58", nGroup, nControl, true);
+            Set_DLL_DBImage("58", nGroup, nControl, true, 0);
         }
         private void CheckBox_FocusType_MI_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -53,7 +53,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("58", nGroup, nControl, false);
+            Set_DLL_DBImage("58", nGroup, nControl, false, 0);
         }
         private void CheckBox_FocusType_No_Checked(object sender, RoutedEventArgs e)
         {
@@ -69,7 +69,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(71);
             ++nSelectedCount;
 
-            Set_DLL_DBImage("71", nGroup, nControl, true);
+            Set_DLL_DBImage("71", nGroup, nControl, true, 0);
         }
         private void CheckBox_FocusType_No_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -87,7 +87,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("71", nGroup, nControl, false);
+            Set_DLL_DBImage("71", nGroup, nControl, false, 0);
         }
         private void CheckBox_FocusType_AL_Checked(object sender, RoutedEventArgs e)
         {
@@ -104,7 +104,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(75);
             ++nSelectedCount;
 
-            Set_DLL_DBImage("75", nGroup, nControl, true);
+            Set_DLL_DBImage("75", nGroup, nControl, true, 0);
         }
         private void CheckBox_FocusType_AL_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -122,7 +122,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("75", nGroup, nControl, false);
+            Set_DLL_DBImage("75", nGroup, nControl, false, 0);
         }
 
         /// <summary>
@@ -207,7 +207,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(60);
             ++nSelectedCount;
 
-            Set_DLL_DBImage("60", nGroup, nControl, true);
+            Set_DLL_DBImage("60", nGroup, nControl, true, 0);
         }
         private void CheckBox_OZR_12x_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -233,7 +233,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("60", nGroup, nControl, false);
+            Set_DLL_DBImage("60", nGroup, nControl, false, 0);
         }
         private void CheckBox_OZR_13to20x_Checked(object sender, RoutedEventArgs e)
         {
@@ -249,7 +249,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(61);
             ++nSelectedCount;
 
-            Set_DLL_DBImage("61", nGroup, nControl, true);
+            Set_DLL_DBImage("61", nGroup, nControl, true, 0);
         }
         private void CheckBox_OZR_13to20x_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -268,7 +268,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("61", nGroup, nControl, false);
+            Set_DLL_DBImage("61", nGroup, nControl, false, 0);
         }
         private void CheckBox_OZR_21to37x_Checked(object sender, RoutedEventArgs e)
         {
@@ -284,7 +284,7 @@ namespace ProductsSelector.App.UserControls
 
             nSelectList.Add(62);
             ++nSelectedCount;
-            Set_DLL_DBImage("62", nGroup, nControl, true);
+            Set_DLL_DBImage("62", nGroup, nControl, true, 0);
         }
 
         private void CheckBox_OZR_21to37x_Unchecked(object sender, RoutedEventArgs e)
@@ -303,7 +303,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("62", nGroup, nControl, false);
+            Set_DLL_DBImage("62", nGroup, nControl, false, 0);
         }
         private void CheckBox_OZR_38higher_Checked(object sender, RoutedEventArgs e)
         {
@@ -319,7 +319,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(63);
             ++nSelectedCount;
 
-            Set_DLL_DBImage("63", nGroup, nControl, true);
+            Set_DLL_DBImage("63", nGroup, nControl, true, 0);
         }
         private void CheckBox_OZR_38higher_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -339,7 +339,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("63", nGroup, nControl, false);
+            Set_DLL_DBImage("63", nGroup, nControl, false, 0);
         }
         private void CheckBox_OZR_None_Checked(object sender, RoutedEventArgs e)
         {
@@ -355,7 +355,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(72);
             ++nSelectedCount;
 
-            Set_DLL_DBImage("72", nGroup, nControl, true);
+            Set_DLL_DBImage("72", nGroup, nControl, true, 0);
         }
         private void CheckBox_OZR_None_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -373,7 +373,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("72", nGroup, nControl, false);
+            Set_DLL_DBImage("72", nGroup, nControl, false, 0);
         }
 
         private void Radio_ONVIF_Any_Checked(object sender, RoutedEventArgs e)
@@ -390,9 +390,9 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(165);
             ++nSelectedCount;
             nControl = 0;
-            Set_DLL_DBImage("65", nGroup, nControl, true);
+            Set_DLL_DBImage("65", nGroup, nControl, true, 0);
             nControl = 1;
-            Set_DLL_DBImage("66", nGroup, nControl, true);
+            Set_DLL_DBImage("66", nGroup, nControl, true, 0);
         }
         private void Radio_ONVIF_Any_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -410,9 +410,9 @@ namespace ProductsSelector.App.UserControls
             }
             // Both images are cleared, matching the two that were set when Any was checked.
             nControl = 0;
-            Set_DLL_DBImage("65", nGroup, nControl, false);
+            Set_DLL_DBImage("65", nGroup, nControl, false, 0);
             nControl = 1;
-            Set_DLL_DBImage("66", nGroup, nControl, false);
+            Set_DLL_DBImage("66", nGroup, nControl, false, 0);
         }
 
         private void Radio_ONVIF_Yes_Checked(object sender, RoutedEventArgs e)
@@ -426,7 +426,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(65);
             ++nSelectedCount;
 
-            Set_DLL_DBImage("65", nGroup, nControl, true);
+            Set_DLL_DBImage("65", nGroup, nControl, true, 0);
         }
         private void Radio_ONVIF_Yes_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -440,7 +440,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Call_Remove_SelectedOption();
             }
-            Set_DLL_DBImage("65", nGroup, nControl, false);
+            Set_DLL_DBImage("65", nGroup, nControl, false, 0);
         }
 
         private void Radio_ONVIF_No_Checked(object sender, RoutedEventArgs e)
@@ -454,7 +454,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(66);
             ++nSelectedCount;
 
-            Set_DLL_DBImage("66", nGroup, nControl, true);
+            Set_DLL_DBImage("66", nGroup, nControl, true, 0);
         }
         private void Radio_ONVIF_No_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -467,7 +467,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Call_Remove_SelectedOption();
             }
-            Set_DLL_DBImage("66", nGroup, nControl, false);
+            Set_DLL_DBImage("66", nGroup, nControl, false, 0);
         }
 
         private void Radio_SCA_Any_Checked(object sender, RoutedEventArgs e)
@@ -483,9 +483,9 @@ namespace ProductsSelector.App.UserControls
 
             ++nSelectedCount;
             nControl = 0;
-            Set_DLL_DBImage("67", nGroup, nControl, true);
+            Set_DLL_DBImage("67", nGroup, nControl, true, 0);
             nControl = 1;
-            Set_DLL_DBImage("68", nGroup, nControl, true);
+            Set_DLL_DBImage("68", nGroup, nControl, true, 0);
         }
         private void Radio_SCA_Any_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -498,9 +498,9 @@ namespace ProductsSelector.App.UserControls
                 Call_Remove_SelectedOption();
             }
             nControl = 0;
-            Set_DLL_DBImage("67", nGroup, nControl, false);
+            Set_DLL_DBImage("67", nGroup, nControl, false, 0);
             nControl = 1;
-            Set_DLL_DBImage("68", nGroup, nControl, false);
+            Set_DLL_DBImage("68", nGroup, nControl, false, 0);
         }
 
         private void Radio_SCA_Yes_Checked(object sender, RoutedEventArgs e)
@@ -514,7 +514,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(67);
             ++nSelectedCount;
 
-            Set_DLL_DBImage("67", nGroup, nControl, true);
+            Set_DLL_DBImage("67", nGroup, nControl, true, 0);
         }
         private void Radio_SCA_Yes_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -528,7 +528,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Call_Remove_SelectedOption();
             }
-            Set_DLL_DBImage("67", nGroup, nControl, false);
+            Set_DLL_DBImage("67", nGroup, nControl, false, 0);
         }
 
         private void Radio_SCA_No_Checked(object sender, RoutedEventArgs e)
@@ -542,7 +542,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(68);
             ++nSelectedCount;
 
-            Set_DLL_DBImage("68", nGroup, nControl, true);
+            Set_DLL_DBImage("68", nGroup, nControl, true, 0);
         }
         private void Radio_SCA_No_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -556,7 +556,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Call_Remove_SelectedOption();
             }
-            Set_DLL_DBImage("68", nGroup, nControl, false);
+            Set_DLL_DBImage("68", nGroup, nControl, false, 0);
         }
 
         private void Radio_FD_Any_Checked(object sender, RoutedEventArgs e)
@@ -573,9 +573,9 @@ namespace ProductsSelector.App.UserControls
             ++nSelectedCount;
 
             nControl = 0;
-            Set_DLL_DBImage("69", nGroup, nControl, true);
+            Set_DLL_DBImage("69", nGroup, nControl, true, 0);
             nControl = 1;
-            Set_DLL_DBImage("70", nGroup, nControl, true);
+            Set_DLL_DBImage("70", nGroup, nControl, true, 0);
         }
         private void Radio_FD_Any_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -588,9 +588,9 @@ namespace ProductsSelector.App.UserControls
                 Call_Remove_SelectedOption();
             }
             nControl = 0;
-            Set_DLL_DBImage("69", nGroup, nControl, false);
+            Set_DLL_DBImage("69", nGroup, nControl, false, 0);
             nControl = 1;
-            Set_DLL_DBImage("70", nGroup, nControl, false);
+            Set_DLL_DBImage("70", nGroup, nControl, false, 0);
         }
 
         private void Radio_FD_Yes_Checked(object sender, RoutedEventArgs e)
@@ -604,7 +604,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(69);
             ++nSelectedCount;
 
-            Set_DLL_DBImage("69", nGroup, nControl, true);
+            Set_DLL_DBImage("69", nGroup, nControl, true, 0);
         }
         private void Radio_FD_Yes_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -617,7 +617,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Call_Remove_SelectedOption();
             }
-            Set_DLL_DBImage("69", nGroup, nControl, false);
+            Set_DLL_DBImage("69", nGroup, nControl, false, 0);
         }
 
         private void Radio_FD_No_Checked(object sender, RoutedEventArgs e)
@@ -631,7 +631,7 @@ namespace ProductsSelector.App.UserControls
             nSelectList.Add(70);
             ++nSelectedCount;
 
-            Set_DLL_DBImage("70", nGroup, nControl, true);
+            Set_DLL_DBImage("70", nGroup, nControl, true, 0);
         }
         private void Radio_FD_No_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -645,7 +645,7 @@ namespace ProductsSelector.App.UserControls
             {
                 Call_Remove_SelectedOption();
             }
-            Set_DLL_DBImage("70", nGroup, nControl, false);
+            Set_DLL_DBImage("70", nGroup, nControl, false, 0);
         }
 
         private void EditBox_FocalLenth_Min_PreviewKeyDown(object sender, KeyEventArgs e)
@@ -729,9 +729,9 @@ namespace ProductsSelector.App.UserControls
                         EditBox_FocalLenth_Max.Text = "0";
 
                         nControl = 0;
-                        Set_DLL_DBImage("59", nGroup, nControl, false);
+                        Set_DLL_DBImage("59", nGroup, nControl, false, 0);
                         nControl = 1;
-                        Set_DLL_DBImage("59", nGroup, nControl, false);
+                        Set_DLL_DBImage("59", nGroup, nControl, false, 0);
                     }
 
                     // This call passes the parsed value, which is always 0 on this branch.

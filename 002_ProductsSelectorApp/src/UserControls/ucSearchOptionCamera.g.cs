@@ -27,7 +27,7 @@ namespace ProductsSelector.App.UserControls {
             if (CheckBox_Power_Any.CommandParameter == "false") {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("42", nGroup, nControl, false);
+            Set_DLL_DBImage("42", nGroup, nControl, false, 0);
         }
         
         private void CheckBox_Power_PoePlus_Checked(object sender, System.Windows.RoutedEventArgs e) {
@@ -41,7 +41,7 @@ namespace ProductsSelector.App.UserControls {
                                                 TreeView_Power);
             nSelectList.Add(43);
             nSelectedCount++;
-            Set_DLL_DBImage("43", nGroup, nControl, true);
+            Set_DLL_DBImage("43", nGroup, nControl, true, 0);
         }
         
         private void CheckBox_Power_PoePlus_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
@@ -57,7 +57,7 @@ namespace ProductsSelector.App.UserControls {
             if (CheckBox_Power_Any.CommandParameter == "false") {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("43", nGroup, nControl, false);
+            Set_DLL_DBImage("43", nGroup, nControl, false, 0);
         }
         
         private void CheckBox_Power_12VDC_Checked(object sender, System.Windows.RoutedEventArgs e) {
@@ -71,7 +71,7 @@ namespace ProductsSelector.App.UserControls {
                                                 TreeView_Power);
             nSelectList.Add(44);
             nSelectedCount++;
-            Set_DLL_DBImage("44", nGroup, nControl, true);
+            Set_DLL_DBImage("44", nGroup, nControl, true, 0);
         }
         
         private void CheckBox_Power_12VDC_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
@@ -87,7 +87,7 @@ namespace ProductsSelector.App.UserControls {
             if (CheckBox_Power_Any.CommandParameter == "false") {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("44", nGroup, nControl, false);
+            Set_DLL_DBImage("44", nGroup, nControl, false, 0);
         }
         
         private void CheckBox_Power_12VAC_Checked(object sender, System.Windows.RoutedEventArgs e) {
@@ -101,7 +101,7 @@ namespace ProductsSelector.App.UserControls {
                                                 TreeView_Power);
             nSelectList.Add(45);
             nSelectedCount++;
-            Set_DLL_DBImage("45", nGroup, nControl, true);
+            Set_DLL_DBImage("45", nGroup, nControl, true, 0);
         }
         
         private void CheckBox_Power_12VAC_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
@@ -117,7 +117,7 @@ namespace ProductsSelector.App.UserControls {
             if (CheckBox_Power_Any.CommandParameter == "false") {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("45", nGroup, nControl, false);
+            Set_DLL_DBImage("45", nGroup, nControl, false, 0);
         }
         
         private void CheckBox_SensorType_Any_Click(object sender, System.Windows.RoutedEventArgs e) {
@@ -156,7 +156,7 @@ namespace ProductsSelector.App.UserControls {
                                                 TreeView_SensorType);
             nSelectList.Add(46);
             nSelectedCount++;
-            Set_DLL_DBImage("46", nGroup, nControl, true);
+            Set_DLL_DBImage("46", nGroup, nControl, true, 0);
         }
         
         private void CheckBox_SensorType_CCD_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
@@ -172,7 +172,7 @@ namespace ProductsSelector.App.UserControls {
             if (CheckBox_SensorType_Any.CommandParameter == "false") {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("46", nGroup, nControl, false);
+            Set_DLL_DBImage("46", nGroup, nControl, false, 0);
         }
         
         private void CheckBox_SensorType_CMOS_Checked(object sender, System.Windows.RoutedEventArgs e) {
@@ -186,7 +186,7 @@ namespace ProductsSelector.App.UserControls {
                                                 TreeView_SensorType);
             nSelectList.Add(47);
             nSelectedCount++;
-            Set_DLL_DBImage("47", nGroup, nControl, true);
+            Set_DLL_DBImage("47", nGroup, nControl, true, 0);
         }
         
         private void CheckBox_SensorType_CMOS_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
@@ -202,7 +202,7 @@ namespace ProductsSelector.App.UserControls {
             if (CheckBox_SensorType_Any.CommandParameter == "false") {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("47", nGroup, nControl, false);
+            Set_DLL_DBImage("47", nGroup, nControl, false, 0);
         }
         
         private void CheckBox_SensorSize_Any_Click(object sender, System.Windows.RoutedEventArgs e) {
@@ -249,7 +249,7 @@ namespace ProductsSelector.App.UserControls {
                                                 TreeView_SensorSize);
             nSelectList.Add(48);
             nSelectedCount++;
-            Set_DLL_DBImage("48", nGroup, nControl, true);
+            Set_DLL_DBImage("48", nGroup, nControl, true, 0);
         }
         
         private void CheckBox_SensorSize_2_8_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
@@ -265,7 +265,7 @@ namespace ProductsSelector.App.UserControls {
             if (CheckBox_SensorSize_Any.CommandParameter == "false") {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("48", nGroup, nControl, false);
+            Set_DLL_DBImage("48", nGroup, nControl, false, 0);
         }
         
         private void CheckBox_SensorSize_3_Checked(object sender, System.Windows.RoutedEventArgs e) {
@@ -279,7 +279,7 @@ namespace ProductsSelector.App.UserControls {
                                                 TreeView_SensorSize);
             nSelectList.Add(49);
             nSelectedCount++;
-            Set_DLL_DBImage("49", nGroup, nControl, true);
+            Set_DLL_DBImage("49", nGroup, nControl, true, 0);
         }
         
         private void CheckBox_SensorSize_3_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
@@ -295,7 +295,7 @@ namespace ProductsSelector.App.UserControls {
             if (CheckBox_SensorSize_Any.CommandParameter == "false") {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("49", nGroup, nControl, false);
+            Set_DLL_DBImage("49", nGroup, nControl, false, 0);
         }
         
         private void CheckBox_SensorSize_4_Checked(object sender, System.Windows.RoutedEventArgs e) {
@@ -309,7 +309,7 @@ namespace ProductsSelector.App.UserControls {
                                                 TreeView_SensorSize);
             nSelectList.Add(50);
             nSelectedCount++;
-            Set_DLL_DBImage("50", nGroup, nControl, true);
+            Set_DLL_DBImage("50", nGroup, nControl, true, 0);
         }
         
         private void CheckBox_SensorSize_4_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
@@ -325,7 +325,7 @@ namespace ProductsSelector.App.UserControls {
             if (CheckBox_SensorSize_Any.CommandParameter == "false") {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("50", nGroup, nControl, false);
+            Set_DLL_DBImage("50", nGroup, nControl, false, 0);
         }
         
         private void Radio_BuiltinLens_Any_Checked(object sender, System.Windows.RoutedEventArgs e) {
@@ -337,9 +337,9 @@ namespace ProductsSelector.App.UserControls {
             nSelectList.Add(151);
             nSelectedCount++;
             nControl = 0;
-            Set_DLL_DBImage("51", nGroup, nControl, true);
+            Set_DLL_DBImage("51", nGroup, nControl, true, 0);
             nControl = 1;
-            Set_DLL_DBImage("52", nGroup, nControl, true);
+            Set_DLL_DBImage("52", nGroup, nControl, true, 0);
         }
         
         private void Radio_BuiltinLens_Any_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
@@ -351,9 +351,9 @@ namespace ProductsSelector.App.UserControls {
                 Call_Remove_SelectedOption();
             }
             nControl = 0;
-            Set_DLL_DBImage("51", nGroup, nControl, false);
+            Set_DLL_DBImage("51", nGroup, nControl, false, 0);
             nControl = 1;
-            Set_DLL_DBImage("52", nGroup, nControl, false);
+            Set_DLL_DBImage("52", nGroup, nControl, false, 0);
         }
         
         private void Radio_BuiltinLens_Yes_Checked(object sender, System.Windows.RoutedEventArgs e) {
@@ -365,7 +365,7 @@ namespace ProductsSelector.App.UserControls {
                                                 TreeView_BuiltinLens);
             nSelectList.Add(51);
             nSelectedCount++;
-            Set_DLL_DBImage("51", nGroup, nControl, true);
+            Set_DLL_DBImage("51", nGroup, nControl, true, 0);
         }
         
         private void Radio_BuiltinLens_Yes_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
@@ -377,7 +377,7 @@ namespace ProductsSelector.App.UserControls {
                         || (Radio_BuiltinLens_No.IsChecked == true))) {
                 Call_Remove_SelectedOption();
             }
-            Set_DLL_DBImage("51", nGroup, nControl, false);
+            Set_DLL_DBImage("51", nGroup, nControl, false, 0);
         }
         
         private void Radio_BuiltinLens_No_Checked(object sender, System.Windows.RoutedEventArgs e) {
@@ -389,7 +389,7 @@ namespace ProductsSelector.App.UserControls {
                                                 TreeView_BuiltinLens);
             nSelectList.Add(52);
             nSelectedCount++;
-            Set_DLL_DBImage("52", nGroup, nControl, true);
+            Set_DLL_DBImage("52", nGroup, nControl, true, 0);
         }
         
         private void Radio_BuiltinLens_No_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
@@ -401,7 +401,7 @@ namespace ProductsSelector.App.UserControls {
                         || (Radio_BuiltinLens_Yes.IsChecked == true))) {
                 Call_Remove_SelectedOption();
             }
-            Set_DLL_DBImage("52", nGroup, nControl, false);
+            Set_DLL_DBImage("52", nGroup, nControl, false, 0);
         }
         
         private void CheckBox_LensType_Any_Click(object sender, System.Windows.RoutedEventArgs e) {
@@ -448,7 +448,7 @@ namespace ProductsSelector.App.UserControls {
                                                 TreeView_LensType);
             nSelectList.Add(53);
             nSelectedCount++;
-            Set_DLL_DBImage("53", nGroup, nControl, true);
+            Set_DLL_DBImage("53", nGroup, nControl, true, 0);
         }
         
         private void CheckBox_LensType_FL_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
@@ -464,7 +464,7 @@ namespace ProductsSelector.App.UserControls {
             if (CheckBox_LensType_Any.CommandParameter == "false") {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("53", nGroup, nControl, false);
+            Set_DLL_DBImage("53", nGroup, nControl, false, 0);
         }
         
         private void CheckBox_LensType_DC_Checked(object sender, System.Windows.RoutedEventArgs e) {
@@ -478,7 +478,7 @@ namespace ProductsSelector.App.UserControls {
                                                 TreeView_LensType);
             nSelectList.Add(54);
             nSelectedCount++;
-            Set_DLL_DBImage("54", nGroup, nControl, true);
+            Set_DLL_DBImage("54", nGroup, nControl, true, 0);
         }
         
         private void CheckBox_LensType_DC_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
@@ -494,7 +494,7 @@ namespace ProductsSelector.App.UserControls {
             if (CheckBox_LensType_Any.CommandParameter == "false") {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("54", nGroup, nControl, false);
+            Set_DLL_DBImage("54", nGroup, nControl, false, 0);
         }
         
         private void CheckBox_LensType_MI_Checked(object sender, System.Windows.RoutedEventArgs e) {
@@ -508,7 +508,7 @@ namespace ProductsSelector.App.UserControls {
                                                 TreeView_LensType);
             nSelectList.Add(55);
             nSelectedCount++;
-            Set_DLL_DBImage("55", nGroup, nControl, true);
+            Set_DLL_DBImage("55", nGroup, nControl, true, 0);
         }
         
         private void CheckBox_LensType_MI_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
@@ -524,7 +524,7 @@ namespace ProductsSelector.App.UserControls {
             if (CheckBox_LensType_Any.CommandParameter == "false") {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("55", nGroup, nControl, false);
+            Set_DLL_DBImage("55", nGroup, nControl, false, 0);
         }
         
         private void CheckBox_FocusType_Any_Click(object sender, System.Windows.RoutedEventArgs e) {
@@ -585,7 +585,7 @@ namespace ProductsSelector.App.UserControls {
                                                 TreeView_FocusType);
             nSelectList.Add(56);
             nSelectedCount++;
-            Set_DLL_DBImage("56", nGroup, nControl, true);
+            Set_DLL_DBImage("56", nGroup, nControl, true, 0);
         }
         
         private void CheckBox_FocusType_FL_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
@@ -601,7 +601,7 @@ namespace ProductsSelector.App.UserControls {
             if (CheckBox_FocusType_Any.CommandParameter == "false") {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("56", nGroup, nControl, false);
+            Set_DLL_DBImage("56", nGroup, nControl, false, 0);
         }
         
         private void CheckBox_FocusType_DC_Checked(object sender, System.Windows.RoutedEventArgs e) {
@@ -615,7 +615,7 @@ namespace ProductsSelector.App.UserControls {
                                                 TreeView_FocusType);
             nSelectList.Add(57);
             nSelectedCount++;
-            Set_DLL_DBImage("57", nGroup, nControl, true);
+            Set_DLL_DBImage("57", nGroup, nControl, true, 0);
         }
         
         private void CheckBox_FocusType_DC_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
@@ -631,7 +631,7 @@ namespace ProductsSelector.App.UserControls {
             if (CheckBox_FocusType_Any.CommandParameter == "false") {
                 Remove_Button_SelectedOption(nSelectedIndex);
             }
-            Set_DLL_DBImage("57", nGroup, nControl, false);
+            Set_DLL_DBImage("57", nGroup, nControl, false, 0);
         }
     }
 }
