@@ -116,6 +116,10 @@ namespace ProductsSelector.App
 
             // Enabled again when the Camera category tab is selected.
             uc_CameraConfig.IsEnabled = false;
+
+            // Starts in English: the Checked handler captions every panel, including those built
+            // in code, and needs con_DeivceImage and load_form set above.
+            Radio_Language_EN.IsChecked = true;
         }
 
         //
