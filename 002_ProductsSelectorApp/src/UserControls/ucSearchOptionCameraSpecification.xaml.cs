@@ -34,8 +34,6 @@ namespace ProductsSelector.App.UserControls
             // Set_DataContext runs before bLoadCheck is set, so any Unchecked events it triggers
             // skip the Any handling.
             Set_DataContext();
-            // The panel is built in code, so its captions come only from here until a language is picked.
-            Set_TranslateLanguage(MultilingualOperation.Language);
 
             bLoadCheck = true;
             grid_ucAnCam.Children.Add(uc_an_camera);
