@@ -67,8 +67,8 @@ namespace DragDropListBox
             try
             {
                 // The alias is stored before branching because Get_SELECT_Query and Excute_Query
-                // read it back from strSELECT. count_ is never changed here, so the group joins
-                // the search only while count_ is above zero.
+                // read it back from strSELECT. The group joins the search only while count_ is
+                // above zero.
                 strSELECT[nGroupNum].group_ = strCon;
 
                 string strOrQuery = null;
@@ -107,10 +107,11 @@ namespace DragDropListBox
                 }
                 else if(nGroupNum == 25 && nOption == 2)
                 {
-                    // An option value of 2 clears the illumination filter and empties its
-                    // sub-select.
+                    // An option value of 2 clears the illumination filter, empties its sub-select
+                    // and drops the group out of the search.
                     strConIdx[nGroupNum].index_[nControlNum] = "";
                     strSELECT[nGroupNum].select_ = "";
+                    strSELECT[nGroupNum].count_ = 0;
                 }
                 else if(nGroupNum == 25 && nOption != 2 && nOption <= 1)
                 {

@@ -432,11 +432,12 @@ namespace ProductsSelector.App
             List<string> deviceSpec = new List<string>(con_DeivceImage.Get_DeviceSpec(query, model, language));
             List<string> dynamicSpec = new List<string>(con_DeivceImage.Get_DynamicSpec(table, model, language));
             List<string> dynamicField = new List<string>(con_DeivceImage.Get_DynamicField(table, language));
-            List<string> orderConfig = new List<string>(con_DeivceImage.Get_MiddleClassi_Config(table, language));
 
 
             string select_model = GetDeviceModel();
+            // The order configuration is read by Get_MiddleClassification, so it is copied after.
             List<string> orderClass = new List<string>(con_DeivceImage.Get_MiddleClassification(table, language, select_model, true));
+            List<string> orderConfig = new List<string>(con_DeivceImage.Get_MiddleClassi_Config(table, language));
 
             string token = token_lang;
 

@@ -92,6 +92,7 @@ namespace ProductsSelector.Tests
             Assert.Equal("QND-2030 QND-3040 QNO-2020 QNP-5050", Camera(cam, 24, 0, "59", true, 3));
             Assert.Equal("QND-2030 QND-3040 QNO-2020", Camera(cam, 24, 1, "59", true, 10));
             Assert.Equal("QNO-2020", Camera(cam, 25, 0, "64", true, 0));
+            Assert.Equal("QND-2030 QND-3040 QNO-2020", Camera(cam, 25, 0, "64", true, 2));  // 2 clears it
         }
 
         [Fact]
