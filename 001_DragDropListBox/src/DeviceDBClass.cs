@@ -534,10 +534,151 @@ namespace DragDropListBox
         }
 
         /// <summary>
-        /// The base version does nothing. Running a query depends on an override.
+        /// Runs the search over every group whose count_ is above zero, with the sub-selects and
+        /// the qualified column that the overrides of Get_WHERE_Query give, and leaves the models in
+        /// tmp.
         /// </summary>
         public virtual void Excute_Query()
         {
+            try
+            {
+                int nOP_Count = 0;
+                int nAV_Count = 0;
+                int nGroup_Index = 0;
+                int nGroup_S_Index = -1;
+                int nGroup_C_Index = -1;
+                int nClearTempIndex = 0;
+                int nTmp = 0;
+                string strClass = null;
+                string strTempClass = null;
+                string strOP = null;
+                string strWhere = null;
+                string strSelect = null;
+                string strGroup = null;
+
+                // Only whether count_ is above zero matters here.
+                for (int i = 0; i < strSELECT.Count; i++)
+                {
+                    if (strSELECT[i].count_ > 0)
+                        nOP_Count++;
+                }
+
+                // nAV_Count bounds the batch loop below and chooses between a plain and a DISTINCT
+                // inner select.
+                nAV_Count = Get_Count_Calculate(nOP_Count);
+                nClearTempIndex = Get_Count_Calculate(nAV_Count);
+
+                if (nOP_Count > 0)
+                {
+                    nGroup_Index = -1;
+                    // Active groups are joined in batches of five. Each pass of i takes the next
+                    // active group after nGroup_C_Index. The first group of a batch becomes its
+                    // anchor, the second adds "WHERE anchor.Model = group.Model", and later ones
+                    // add "AND ...".
+                    for (int i = 0; i < nOP_Count; i++)
+                    {
+                        if (i % 5 == 0)
+                            nGroup_Index++;
+
+                        for (int j = nGroup_C_Index + 1; j < strSELECT.Count; j++)
+                        {
+                            //5개씩 끊어서 그룹화하는 방법 - Select에서 i%5 == 0 일 때 Where DISTINCT Group0 From (
+                            if (i % 5 == 0 && strSELECT[j].count_ > 0)
+                            {
+                                strSelect = null;
+                                strGroup = null;
+
+                                nGroup_C_Index = j;
+                                nGroup_S_Index = j;
+                                // Only the very first batch carries the outer " SELECT DISTINCT
+                                // ... FROM (" prefix. strSelect is reset to null for every later
+                                // batch.
+                                if(i == 0)
+                                {
+                                    nTmp = j;
+                                    strSelect = " SELECT DISTINCT " + Get_WHERE_Query(strSELECT[nTmp].group_) + " FROM (";
+                                }
+
+                                strClass_M[nGroup_Index].group_ = Get_WHERE_Query(strSELECT[j].group_);
+                                strTempClass = strSELECT[j].select_;
+                                if (nAV_Count == 0)
+                                { 
+                                    strGroup = ") As Group" + j.ToString();
+                                    strWhere = "SELECT " + Get_WHERE_Query(strSELECT[nGroup_S_Index].group_) + " FROM ";
+                                    // With a single batch, the result column is the first group's
+                                    // qualified Model. With several batches it is plain "Model".
+                                    strFieldModel = Get_WHERE_Query(strSELECT[nTmp].group_);
+                                }
+                                else
+                                {
+                                    strGroup = ") As Group" + j.ToString();
+                                    strWhere = "SELECT DISTINCT " + Get_WHERE_Query(strSELECT[nGroup_S_Index].group_) + " FROM ";
+                                    strFieldModel = "Model";
+                                }
+
+                                strOP = null;
+                                break;
+                            }
+                            else if (i % 5 == 1 && strSELECT[j].count_ > 0)
+                            {
+                                strTempClass += "," + strSELECT[j].select_;
+                                strOP = " WHERE " + Get_WHERE_Query(strSELECT[nGroup_S_Index].group_) + " = " + Get_WHERE_Query(strSELECT[j].group_);
+                                nGroup_C_Index = j;
+                                break;
+                            }
+                            else if (strSELECT[j].count_ > 0)
+                            {
+                                strTempClass += "," + strSELECT[j].select_;
+                                strOP = strOP + " AND " + Get_WHERE_Query(strSELECT[nGroup_S_Index].group_) + " = " + Get_WHERE_Query(strSELECT[j].group_);
+                                nGroup_C_Index = j;
+                                break;
+                            }
+
+                        }
+
+                        // This is rewritten on every pass, so after the last group of a batch it
+                        // holds the whole batch. For example, active groups A (index 3) and B give
+                        // " SELECT DISTINCT A.Model FROM (SELECT A.Model FROM (...) As A,(...) As
+                        // B WHERE A.Model = B.Model) As Group3".
+                        strClass_M[nGroup_Index].select_ = strSelect + strWhere + strTempClass + strOP + strGroup; 
+                    }
+                    // strOP is reused below for the condition joining the batches, so the batch
+                    // fragments are reset first.
+                    strOP = null; strTempClass = null; strWhere = null; strSelect = null; strGroup = null;
+
+                    // Batches are concatenated with ", (" between them and tied to the first
+                    // batch's anchor column. The second batch adds WHERE, and later ones add AND.
+                    for (int i = 0; i <= nAV_Count; i++)
+                    {
+                        strClass += strClass_M[i].select_;
+
+                        if (nAV_Count > 0 && i != nAV_Count)
+                            strClass += ", (";
+
+                        if (i > 0)
+                        {
+                            if (i == 1)
+                                strOP = strOP + " WHERE " + strClass_M[0].group_ + " = " + strClass_M[i].group_;
+                            else
+                                strOP = strOP + " AND " + strClass_M[0].group_ + " = " + strClass_M[i].group_;
+                        }
+                    }
+                }
+
+                strClass = strClass + strOP;
+
+                if (strClass != null)
+                {
+                    Debug.Print(strClass);
+                    tmp = Sqlite_DBSearch_GetModel(strTable, strFieldModel, strClass);
+                }
+                else
+                    tmp = null;
+            }
+            catch(Exception e)
+            {
+                Debug.Print("[DeviceDBClass] Excute_Query() :" + e.Message);
+            }
         }
 
         public virtual void Excute_Query(string filedname)
