@@ -105,19 +105,24 @@ namespace ProductsSelector.Tests
         }
 
         [Fact]
-        public void Dvr_FirstListHasEveryDvr_AndSixGroupsTakeTheBatchPath()
+        public void Dvr_FirstListHasEveryDvr_UntickingLeavesTheFourChannel_AndSixGroupsTakeTheBatchPath()
         {
             DeviceDBClass dvr = new RecorderDBClass();
             Func<int, int, string, bool, string> tick = (g, c, idx, on) => Recorder(dvr, "Recorder_DVR", "DVR_Model", g, c, idx, on);
-            // The panel's own first search: 16 ch, 8 ch and "1" in the 4 ch slot.
+            // The panel's first search: 16, 8 and 4 ch ticked, then "1" at the recorder type.
             tick(1, 0, "9", true);
             tick(1, 1, "10", true);
-            Assert.Equal("QRD-0410 QRD-0820 QRD-1640", tick(1, 2, "1", true));
+            tick(1, 2, "11", true);
+            Assert.Equal("QRD-0410 QRD-0820 QRD-1640", tick(0, 0, "1", true));
+            tick(1, 0, "9", false);
+            Assert.Equal("QRD-0410", tick(1, 1, "10", false));
+            tick(1, 0, "9", true);
+            tick(1, 1, "10", true);
             tick(4, 0, "24", true);
             tick(7, 0, "31", true);
             tick(11, 0, "43", true);
-            Assert.Equal("QRD-0820 QRD-1640", tick(12, 1, "48", true));  // five groups
-            Assert.Equal("QRD-1640", tick(5, 0, "27", true));            // six: two batches
+            Assert.Equal("QRD-0820 QRD-1640", tick(12, 1, "48", true));  // six groups: two batches
+            Assert.Equal("QRD-1640", tick(5, 0, "27", true));            // seven
             Assert.Equal("QRD-0820 QRD-1640", tick(5, 0, "27", false));
         }
 

@@ -22,8 +22,8 @@ namespace ProductsSelector.App.UserControls
         /// </summary>
         private DragDropListBox.Album con_DeivceImage = null;
         /// <summary>
-        /// Group number of the last handler run. Each handler sets it before use; only the reset in
-        /// accordianCamera_IsVisibleChanged reads a left-over value.
+        /// Group number of the last handler run. Each handler and the reset in
+        /// accordianCamera_IsVisibleChanged set it before use.
         /// </summary>
         private int nGroup = -1;
         /// <summary>
@@ -2624,6 +2624,8 @@ namespace ProductsSelector.App.UserControls
             CheckBox_Performance_Any.IsChecked = false;
             CheckBox_Performance_4CIF.IsChecked = false;
             CheckBox_Performance_CIF.IsChecked = false;
+            CheckBox_Performance_CIF_Rec.IsChecked = false;
+            CheckBox_Performance_FullHD.IsChecked = false;
 
             CheckBox_MaxRate4CIF_Any.IsChecked = false;
             CheckBox_MaxRate4CIF_480.IsChecked = false;
@@ -2642,6 +2644,7 @@ namespace ProductsSelector.App.UserControls
 
             CheckBox_PreAlarm_Any.IsChecked = false;
             CheckBox_PreAlarm_30.IsChecked = false;
+            CheckBox_PreAlarm_15.IsChecked = false;
             CheckBox_PreAlarm_5.IsChecked = false;
 
             CheckBox_PTZ_Any.IsChecked = false;
@@ -2925,8 +2928,8 @@ namespace ProductsSelector.App.UserControls
                 Clear();
                 RemoveAll();
 
-                // nGroup and nControl here are whatever the last Checked or Unchecked handler run
-                // by RemoveAll left in the fields. Nothing resets them before this call.
+                // "1" is the recorder type, group 0, which no DVR option uses.
+                nGroup = 0; nControl = 0;
                 Set_DLL_DBImage("Recorder_DVR", "DVR_Model", "1", nGroup, nControl, true);
                 // Called only after the filter above has been applied, then the selection display
                 // is reset last.

@@ -2361,8 +2361,8 @@ namespace ProductsSelector.App.UserControls
                 RemoveAll();
                 
 
-                // Key "2" goes with whatever nGroup and nControl the last handler left, so those
-                // two values depend on which boxes RemoveAll changed.
+                // "2" is the recorder type, group 0, which no HW NVR option uses.
+                nGroup = 0; nControl = 0;
                 Set_DLL_DBImage("Recorder_HW_NVR", "HW_NVR_Model", "2", nGroup, nControl, true);
 
                 mainWindow.SetDeviceModel();

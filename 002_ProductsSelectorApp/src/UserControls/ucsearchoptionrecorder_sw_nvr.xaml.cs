@@ -107,10 +107,10 @@ namespace ProductsSelector.App.UserControls
         private void UserControl_Recorder_SW_NVR_IsVisibleChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
             Get_Window_Object();
-            // Reloads only when this panel and the DVR config panel are both not visible. The
+            // Reloads when this panel and the DVR config panel are both visible. The
             // gallery and the selected options are emptied first, so the reload starts with
             // nothing shown and nothing selected.
-            if ((UserControl_Recorder_SW_NVR.Visibility != Visibility.Visible) && (mainWindow.uc_RecorderConfig_DVR.Visibility != Visibility.Visible))
+            if ((UserControl_Recorder_SW_NVR.Visibility == Visibility.Visible) && (mainWindow.uc_RecorderConfig_DVR.Visibility == Visibility.Visible))
             {
                 mainWindow.wrapPanel.Children.Clear();
                 mainWindow.str_SelectedOption.Clear();
