@@ -710,15 +710,14 @@ namespace ProductsSelector.App.UserControls
                 // A minimum of zero means there is no lower bound.
                 if (dChangeNum == 0)
                 {
-                    // If the flag is "true" or the maximum is not "0", both boxes are reset to "0"
-                    // and both image controls (0 and 1) are cleared. Otherwise only the existing
-                    // code-59 entry and its button are removed.
+                    // The code-59 entry is removed on both paths. If the flag is "true" or the
+                    // maximum is not "0", both boxes are reset to "0" and both image controls (0
+                    // and 1) are cleared. Otherwise only the entry's button is removed.
+                    nSelectedIndex = Get_FindListIndex(59);
+                    Remove_SelectedOptionList(nSelectedIndex);
                     if (!(EditBox_FocalLenth_Min.DataContext == "true" ||
                         EditBox_FocalLenth_Max.Text.CompareTo("0") != 0))
                     {
-                        nSelectedIndex = Get_FindListIndex(59);
-
-                        Remove_SelectedOptionList(nSelectedIndex);
                         Remove_Button_SelectedOption(nSelectedIndex);
                     }
                     else

@@ -45,6 +45,9 @@ namespace ProductsSelector.App.UserControls
                 dMax = Convert.ToDouble(strMaxNum);
                 if (dMax == 0)
                 {
+                    // The option 59 entry is removed on both zero paths.
+                    nSelectedIndex = Get_FindListIndex(59);
+                    Remove_SelectedOptionList(nSelectedIndex);
                     // The cast makes this a reference comparison, not a string comparison. It
                     // matches only when DataContext holds the same interned "true" literal object.
                     // A "true" built at run time, for example by concatenation or parsing, would
@@ -52,9 +55,7 @@ namespace ProductsSelector.App.UserControls
                     if (this.EditBox_FocalLenth_Max.DataContext != (object)"true" && EditBox_FocalLenth_Min.Text.CompareTo("0") == 0)
                     {
                         // With no flag and a minimum of "0", both bounds are zero, so the focal
-                        // length option is simply dropped from the selection.
-                        nSelectedIndex = Get_FindListIndex(59);
-                        Remove_SelectedOptionList(nSelectedIndex);
+                        // length option's button is simply dropped from the selection.
                         Remove_Button_SelectedOption(nSelectedIndex);
                     }
                     else
@@ -440,8 +441,8 @@ namespace ProductsSelector.App.UserControls
             this.TreeView_Alarmout.Header = MultilingualOperation.GetTransText("Alarm Output");
             this.Radio_Alarmout_Any.Content = MultilingualOperation.GetTransText("All");
             this.Radio_Alarmout_1.Content = MultilingualOperation.GetTransText("1");
-            this.CheckBox_AlarmIn_2.Content = MultilingualOperation.GetTransText("2");
-            this.CheckBox_AlarmIn_4.Content = MultilingualOperation.GetTransText("4");
+            this.Radio_Alarmout_2.Content = MultilingualOperation.GetTransText("2");
+            this.Radio_Alarmout_4.Content = MultilingualOperation.GetTransText("4");
             this.Radio_Alarmout_No.Content = MultilingualOperation.GetTransText("No");
 
             this.TreeView_Power.Header = MultilingualOperation.GetTransText("Power Supply");

@@ -101,8 +101,8 @@ namespace ProductsSelector.App.UserControls
             this.TreeView_Alarmout.DataContext = "Alarm Output";
             this.Radio_Alarmout_Any.DataContext = "All";
             this.Radio_Alarmout_1.DataContext = "1";
-            this.CheckBox_AlarmIn_2.DataContext = "2";
-            this.CheckBox_AlarmIn_4.DataContext = "4";
+            this.Radio_Alarmout_2.DataContext = "2";
+            this.Radio_Alarmout_4.DataContext = "4";
             this.Radio_Alarmout_No.DataContext = "No";
 
             this.TreeView_Power.DataContext = "Power Supply";

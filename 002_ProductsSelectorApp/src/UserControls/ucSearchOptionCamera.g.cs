@@ -533,6 +533,7 @@ namespace ProductsSelector.App.UserControls {
                 CheckBox_FocusType_FL.IsChecked = true;
                 CheckBox_FocusType_DC.IsChecked = true;
                 CheckBox_FocusType_MI.IsChecked = true;
+                CheckBox_FocusType_AL.IsChecked = true;
                 CheckBox_FocusType_No.IsChecked = true;
             }
             else {
@@ -540,6 +541,7 @@ namespace ProductsSelector.App.UserControls {
                 CheckBox_FocusType_FL.IsChecked = false;
                 CheckBox_FocusType_DC.IsChecked = false;
                 CheckBox_FocusType_MI.IsChecked = false;
+                CheckBox_FocusType_AL.IsChecked = false;
                 CheckBox_FocusType_No.IsChecked = false;
             }
         }

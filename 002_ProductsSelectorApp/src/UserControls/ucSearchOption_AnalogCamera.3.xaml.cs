@@ -321,6 +321,7 @@ namespace ProductsSelector.App.UserControls
                 CheckBox_Power_12VDC.IsChecked = true;
                 CheckBox_Power_24VAC.IsChecked = true;
                 CheckBox_Power_28VAC.IsChecked = true;
+                CheckBox_Power_230VAC.IsChecked = true;
             }
             else
             {
@@ -330,6 +331,7 @@ namespace ProductsSelector.App.UserControls
                 CheckBox_Power_12VDC.IsChecked = false;
                 CheckBox_Power_24VAC.IsChecked = false;
                 CheckBox_Power_28VAC.IsChecked = false;
+                CheckBox_Power_230VAC.IsChecked = false;
             }
         }
 

@@ -178,7 +178,7 @@ namespace ProductsSelector.App.UserControls {
 
         private void CheckBox_PM_All_Checked(object sender, System.Windows.RoutedEventArgs e) {
             string StrBtnName = "[" + TreeView_PM.DataContext.ToString() + "] " + CheckBox_PM_All.DataContext.ToString();
-            nGroup = 18;
+            nGroup = 19;
             mainWindow.Button_SelectedOption(StrBtnName, CheckBox_PM_All, TreeView_PM);
             nSelectList.Add(157);
             nSelectedCount++;
@@ -189,7 +189,7 @@ namespace ProductsSelector.App.UserControls {
         }
 
         private void CheckBox_PM_All_Unchecked(object sender, System.Windows.RoutedEventArgs e) {
-            nGroup = 18;
+            nGroup = 19;
             nSelectedIndex = Get_FindListIndex(157);
             Remove_SelectedOptionList(nSelectedIndex);
             if (CheckBox_PM_Yes.IsChecked == true || CheckBox_PM_No.IsChecked == true) {
@@ -479,6 +479,7 @@ namespace ProductsSelector.App.UserControls {
             CheckBox_AlarmIn_All.IsChecked = false;
             CheckBox_AlarmIn_1.IsChecked = false;
             CheckBox_AlarmIn_2.IsChecked = false;
+            CheckBox_AlarmIn_3.IsChecked = false;
             CheckBox_AlarmIn_4.IsChecked = false;
             CheckBox_AlarmIn_8.IsChecked = false;
             CheckBox_AlarmIn_No.IsChecked = false;
@@ -494,6 +495,7 @@ namespace ProductsSelector.App.UserControls {
             CheckBox_Power_12VDC.IsChecked = false;
             CheckBox_Power_24VAC.IsChecked = false;
             CheckBox_Power_28VAC.IsChecked = false;
+            CheckBox_Power_230VAC.IsChecked = false;
             TreeView_SensorSize.IsExpanded = false;
             CheckBox_SensorSize_All.IsChecked = false;
             CheckBox_SensorSize_2.IsChecked = false;
@@ -515,6 +517,7 @@ namespace ProductsSelector.App.UserControls {
             CheckBox_OZR_13to20x.IsChecked = false;
             CheckBox_OZR_21to37x.IsChecked = false;
             CheckBox_OZR_38higher.IsChecked = false;
+            CheckBox_OZR_No.IsChecked = false;
             TreeView_Communication.IsExpanded = false;
             Radio_ONVIF_All.IsChecked = false;
             Radio_ONVIF_Coaxial.IsChecked = false;

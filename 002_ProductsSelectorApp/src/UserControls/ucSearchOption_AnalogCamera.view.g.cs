@@ -191,6 +191,10 @@ namespace ProductsSelector.App.UserControls
             NewRadios(NewGroup(tree, 107), "OSD", 108, 110);
             NewRadios(NewGroup(tree, 111), "MD", 112, 114);
             NewRadios(NewGroup(tree, 115), "PM", 116, 118);
+
+            // The panel's code gives these two options no text.
+            CheckBox_AlarmIn_3.Content = CheckBox_AlarmIn_3.DataContext = "3";
+            CheckBox_Power_230VAC.Content = CheckBox_Power_230VAC.DataContext = "230V AC";
         }
 
         private void Connect(int connectionId, object target)
