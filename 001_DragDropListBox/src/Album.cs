@@ -103,7 +103,7 @@ namespace DragDropListBox
 
         /// <summary>
         /// The selection list, the distinct flags and the disabled element list are parallel and
-        /// are cleared together, along with the helper's counters.
+        /// are cleared together, along with the compare box's pressed index.
         /// </summary>
         public void Clear_SelectModelNameList()
         {
@@ -111,8 +111,6 @@ namespace DragDropListBox
             DragDropHelper.bDistinctList.Clear();
             DragDropHelper.element.Clear();
             DragDropHelper.nListView_item = 0;
-            DragDropHelper.nItemControl_item = 0;
-            DragDropHelper.cnt = 0;                
         }
 
         /// <summary>

@@ -26,11 +26,8 @@ namespace DragDropListBox
         // The left list, whose containers Album disables.
         public static ItemsControl objItemControl = null;
 
-        // Index of the item last pressed in the left list, index of the last item dropped into
-        // the compare box, and the number of drops.
-        public static int nItemControl_item = 0;
+        // Index of the model last pressed in the compare box, the one a drag back removes.
         public static int nListView_item = 0;
-        public static int cnt = 0;
 
         public static void Set_Init_SelectModelName()
         {

@@ -10,7 +10,8 @@ namespace DragDropListBox
     /// <summary>
     /// The search results (PicturesLeft) and the compare box (PicturesRight) of one Album. Pressing
     /// a model records it in DragDropHelper.modelSelect; dragging it from the left into the compare
-    /// box chooses it, up to five models.
+    /// box chooses it, up to five models, and dragging it from the box back onto the left list
+    /// takes it out.
     /// </summary>
     public partial class ucDragDropList : UserControl
     {
@@ -31,8 +32,13 @@ namespace DragDropListBox
 
             startPoint = e.GetPosition(this);
             dragContainer = ItemControl_Left.ContainerFromElement((DependencyObject)e.OriginalSource) as FrameworkElement;
-            if (dragContainer != null)
-                DragDropHelper.nItemControl_item = ItemControl_Left.ItemContainerGenerator.IndexFromContainer(dragContainer);
+            if (dragContainer == null)
+            {
+                // A model pressed in the compare box can be dragged back onto the left list.
+                dragContainer = ListBox_Right.ContainerFromElement((DependencyObject)e.OriginalSource) as FrameworkElement;
+                if (dragContainer != null)
+                    DragDropHelper.nListView_item = ListBox_Right.ItemContainerGenerator.IndexFromContainer(dragContainer);
+            }
         }
 
         private void UserControl_PreviewMouseMove(object sender, MouseEventArgs e)
@@ -47,7 +53,8 @@ namespace DragDropListBox
 
             FrameworkElement container = dragContainer;
             dragContainer = null;
-            DragDrop.DoDragDrop(container, new DataObject(typeof(FrameworkElement), container), DragDropEffects.Copy);
+            Type format = (container is ListBoxItem) ? typeof(ListBoxItem) : typeof(FrameworkElement);
+            DragDrop.DoDragDrop(container, new DataObject(format, container), DragDropEffects.Copy);
             // The drop ends the press, so no spec sheet opens for the dragged model.
             DragDropHelper.Set_Init_SelectModelName();
         }
@@ -68,9 +75,22 @@ namespace DragDropListBox
             DragDropHelper.bDistinctList.Add(picture.Name + ":true");
             DragDropHelper.element.Add(container);
             container.IsEnabled = false;
+        }
 
-            DragDropHelper.nListView_item = album.PicturesRight.Count - 1;
-            DragDropHelper.cnt++;
+        private void ScrollViewer_Left_Drop(object sender, DragEventArgs e)
+        {
+            // Only a model from the compare box comes back. It leaves the box and the selection
+            // lists at its index k; its left container is enabled again when it is in this list.
+            if (!e.Data.GetDataPresent(typeof(ListBoxItem)))
+                return;
+
+            int k = DragDropHelper.nListView_item;
+            ((Album)DataContext).PicturesRight.RemoveAt(k);
+            if (DragDropHelper.bDistinctList[k].EndsWith(":true"))
+                DragDropHelper.element[k].IsEnabled = true;
+            DragDropHelper.modelSelectlist.RemoveAt(k);
+            DragDropHelper.bDistinctList.RemoveAt(k);
+            DragDropHelper.element.RemoveAt(k);
         }
     }
 

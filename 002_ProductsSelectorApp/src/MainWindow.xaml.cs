@@ -568,6 +568,8 @@ namespace ProductsSelector.App
             btnSave.Height = 26;
             btnSave.Style = (Style)this.FindResource("sBtnResult");
             btnSave.Content = save_image;
+            // Each tab's buttons act on this tab's compare view.
+            btnSave.Tag = btnPrint.Tag = ucCompare;
 
 
 
@@ -799,7 +801,7 @@ namespace ProductsSelector.App
         // Save this resultpage's image
         private void btnSave_Click(object sender, RoutedEventArgs e)
         {
-            ucCompare.Button_Save_Click();
+            ((ucCompareContents)((Button)sender).Tag).Button_Save_Click();
             return;
         }
 
@@ -807,7 +809,7 @@ namespace ProductsSelector.App
         // Print this resultpage's image
         private void btnPrint_Click(object sender, RoutedEventArgs e)
         {
-            ucCompare.Button_Print_Click();
+            ((ucCompareContents)((Button)sender).Tag).Button_Print_Click();
             return;
         }
 

@@ -43,8 +43,8 @@ namespace ProductsSelector.App
         public List<string> accConfigList = new List<string>(); //소모품 리스트(사업관리자)
 
         /// <summary>
-        /// Rows in display order. Only Set_MiddleClassification fills this list, and nothing clears
-        /// it. Both PDF handlers read it and index element 0, so they need at least one entry here.
+        /// Rows in display order. Set_MiddleClassification and SW_NVR_MiddleClassification fill this
+        /// list, and nothing clears it. Both PDF handlers read it and index element 0, so they need at least one entry here.
         /// </summary>
         List<cDeivceSpec> tempSpec = new List<cDeivceSpec>(); //설정순서에 맞는 스펙 리스트(임시변수)
         bool bCheckCam = false;
@@ -366,7 +366,7 @@ namespace ProductsSelector.App
                 }
                 Draw_LeftThickness(fieldName[i]);
                 Draw_RightThickness(deviceSpec[i]);
-                
+                tempSpec.Add(new cDeivceSpec(fieldName[i], deviceSpec[i], i < 3 ? "DEVICE" : "PERFORMANCE"));
             }
         }
 
@@ -440,11 +440,11 @@ namespace ProductsSelector.App
                         break;
                     }
                 }
-                // Dynamic fields are searched from index 1 after the static ones, so one
+                // Dynamic fields are searched from index 0 after the static ones, so one
                 // configured name can add two entries when both lists hold it. dynamicField is
                 // indexed over dynamicSpec's range and must be at least as long. Focal Length and
                 // Optical Zoom Ratio, compared in translated form, are never taken from this list.
-                for (int j = 1; j < dynamicSpec.Count; j++)
+                for (int j = 0; j < dynamicSpec.Count; j++)
                 {
                     
                     if (dynamicField[j] == MultilingualOperation.GetTransText("Focal Length"))
