@@ -710,17 +710,15 @@ namespace ProductsSelector.App.UserControls
                 // A minimum of zero means there is no lower bound.
                 if (dChangeNum == 0)
                 {
-                    // The code-59 entry is removed on both paths. If the flag is "true" or the
-                    // maximum is not "0", both boxes are reset to "0" and both image controls (0
-                    // and 1) are cleared. Otherwise only the entry's button is removed.
+                    // The code-59 entry and its button are removed first (the button is left alone
+                    // while its own chip is being closed). If the flag is "true" or the maximum is
+                    // not "0", both boxes are then reset to "0" and both image controls (0 and 1)
+                    // are cleared.
                     nSelectedIndex = Get_FindListIndex(59);
                     Remove_SelectedOptionList(nSelectedIndex);
-                    if (!(EditBox_FocalLenth_Min.DataContext == "true" ||
-                        EditBox_FocalLenth_Max.Text.CompareTo("0") != 0))
-                    {
-                        Remove_Button_SelectedOption(nSelectedIndex);
-                    }
-                    else
+                    Remove_Button_SelectedOption(nSelectedIndex);
+                    if (EditBox_FocalLenth_Min.DataContext == "true" ||
+                        EditBox_FocalLenth_Max.Text.CompareTo("0") != 0)
                     {
                         // Setting Text here raises TextChanged again whenever the box did not
                         // already read "0", for example when it was empty.

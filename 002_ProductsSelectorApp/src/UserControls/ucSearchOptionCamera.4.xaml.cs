@@ -45,20 +45,17 @@ namespace ProductsSelector.App.UserControls
                 dMax = Convert.ToDouble(strMaxNum);
                 if (dMax == 0)
                 {
-                    // The option 59 entry is removed on both zero paths.
+                    // The option 59 entry and its button are removed first on both zero paths (the
+                    // button is left alone while its own chip is being closed).
                     nSelectedIndex = Get_FindListIndex(59);
                     Remove_SelectedOptionList(nSelectedIndex);
+                    Remove_Button_SelectedOption(nSelectedIndex);
                     // The cast makes this a reference comparison, not a string comparison. It
                     // matches only when DataContext holds the same interned "true" literal object.
                     // A "true" built at run time, for example by concatenation or parsing, would
-                    // not match.
-                    if (this.EditBox_FocalLenth_Max.DataContext != (object)"true" && EditBox_FocalLenth_Min.Text.CompareTo("0") == 0)
-                    {
-                        // With no flag and a minimum of "0", both bounds are zero, so the focal
-                        // length option's button is simply dropped from the selection.
-                        Remove_Button_SelectedOption(nSelectedIndex);
-                    }
-                    else
+                    // not match. With no flag and a minimum of "0", both bounds are zero and
+                    // nothing more is done.
+                    if (this.EditBox_FocalLenth_Max.DataContext == (object)"true" || EditBox_FocalLenth_Min.Text.CompareTo("0") != 0)
                     {
                         // Assigning Text raises TextChanged again whenever the text actually
                         // changes. The nested call sees "0" and takes the zero path. Once the box
