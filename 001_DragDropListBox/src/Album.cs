@@ -890,7 +890,7 @@ namespace DragDropListBox
         {
             DeviceDBClass obj = Get_DeviceObject(device);
             // Camera가 아니면 탈출
-            if ((obj == dvr) || (obj == nvr))
+            if ((obj == null) || (obj == dvr) || (obj == nvr))
             {
                 return null;
             }
@@ -910,7 +910,7 @@ namespace DragDropListBox
         {
             DeviceDBClass obj = Get_DeviceObject(device);
             // Camera가 아니면 탈출
-            if ((obj == dvr) || (obj == nvr))
+            if ((obj == null) || (obj == dvr) || (obj == nvr))
             {
                 return null;
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.Windows;
 
 namespace DragDropListBox
@@ -83,11 +84,11 @@ namespace DragDropListBox
                 {
                     if (nControlNum == 0)
                     {
-                        strConIdx[nGroupNum].index_[nControlNum] = "FocalLength_Min >= " + nOption.ToString();
+                        strConIdx[nGroupNum].index_[nControlNum] = "FocalLength_Min >= " + nOption.ToString(CultureInfo.InvariantCulture);
                     }
                     else if(nControlNum == 1)
                     {
-                        strConIdx[nGroupNum].index_[nControlNum] = "FocalLength_Max <= " + nOption.ToString();
+                        strConIdx[nGroupNum].index_[nControlNum] = "FocalLength_Max <= " + nOption.ToString(CultureInfo.InvariantCulture);
                     }
 
                     string strSeletUnion = null;
@@ -117,7 +118,7 @@ namespace DragDropListBox
                 {
                     // Values of 1 or below become an upper bound, so 0.5 gives "Min_Illumination
                     // <= 0.5". The sub-select uses only this control's condition.
-                    strConIdx[nGroupNum].index_[nControlNum] = "Min_Illumination <= " + nOption.ToString();
+                    strConIdx[nGroupNum].index_[nControlNum] = "Min_Illumination <= " + nOption.ToString(CultureInfo.InvariantCulture);
                     strSELECT[nGroupNum].select_ = "(Select Model From " + strTable + " WHERE " + strConIdx[nGroupNum].index_[nControlNum] + ") As " + strCon;
                 }
                 else

@@ -247,7 +247,7 @@ namespace DragDropListBox
 
                     sqlInfo.Get_Connection().Close();
                 }
-                return deviceSpec;
+                return dynamicSpec;
             }
             catch (Exception ex)
             {
@@ -667,7 +667,7 @@ namespace DragDropListBox
 
                 strClass = strClass + strOP;
 
-                if (strClass != null)
+                if (!string.IsNullOrEmpty(strClass))
                 {
                     Debug.Print(strClass);
                     tmp = Sqlite_DBSearch_GetModel(strTable, strFieldModel, strClass);

@@ -41,9 +41,9 @@ namespace ProductsSelector
                     var filepath = string.Format(filepathTemplate, language);
                     var xdoc = XDocument.Load(filepath);
 
-                    // Each child of the root is read as an entry whose first child element is the
+                    // Each child element of the root is read as an entry whose first child element is the
                     // key and whose last child element is the text.
-                    var xlist = from item in xdoc.Elements().Nodes()
+                    var xlist = from item in xdoc.Elements().Elements()
                                 select item;
 
                     foreach (XElement element in xlist)

@@ -280,7 +280,7 @@ namespace DragDropListBox
 
                 strClass = strClass + strOP;
 
-                if (strClass != null)
+                if (!string.IsNullOrEmpty(strClass))
                 {
                     Debug.Print(strClass);
                     tmp = Sqlite_DBSearch_GetModel(strTable, strFieldModel, strClass);

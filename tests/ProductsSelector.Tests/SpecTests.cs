@@ -122,6 +122,20 @@ namespace ProductsSelector.Tests
             Assert.Equal("1", enc.dynamicSpec[enc.dynamicField.IndexOf("Number of Channels")]);
             Assert.Equal("GENERAL", enc.orderClass[0]);
             Assert.Equal("Encoder Type,Weight,Number of Channels,Max. Frame Rate,Audio Support,Alarm Input,Power over Ethernet", string.Join(",", enc.orderConfig));
+
+            // Encoders carry no accessories, like any name Get_DeviceObject does not map.
+            Assert.Null(album.Get_AccessorieSpec("Encoder", "QPE-2010"));
+            Assert.Null(album.Get_Singspec_Accessories("Encoder", "QPE-2010"));
+        }
+
+        [Fact]
+        public void DynamicLoader_ReturnsTheSpecItFills()
+        {
+            DeviceDBClass enc = new EncoderDBClass();
+            enc.Sqlite_DB_Open(enc.strTable);
+            enc.nCheck = 1;
+            List<string> spec = enc.Sqlite_DB_DynamicGetDeviceSpec("Select ConfigurationType, Configuration From Encoder_Configuration Natural Join Encoder_ConfigurationType Where EContypeIdx = 1 Order by EConIdx");
+            Assert.Equal(new[] { "Blade, Standalone" }, spec);
         }
     }
 }
