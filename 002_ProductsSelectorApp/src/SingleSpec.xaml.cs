@@ -546,7 +546,7 @@ namespace ProductsSelector.App
 
                 fontpath = @"C:\Windows\Fonts\";
                 RegistryKey CurrentLocalMachine = Microsoft.Win32.Registry.LocalMachine;
-                RegistryKey FontKeys = CurrentLocalMachine.OpenSubKey("Software\\Microsoft\\Windows NT\\CurrentVersion\\Fonts");
+                using RegistryKey FontKeys = CurrentLocalMachine.OpenSubKey("Software\\Microsoft\\Windows NT\\CurrentVersion\\Fonts");
                 string pathtoArial = Environment.GetFolderPath(Environment.SpecialFolder.System) + "\\..\\Fonts\\gulim.ttc";
                 iTextSharp.text.FontFactory.Register(pathtoArial);
 
@@ -575,7 +575,7 @@ namespace ProductsSelector.App
                          // font list. The key is the font's name plus " (TrueType)".
                          StrFontName = System.Drawing.SystemFonts.DefaultFont.Name + " (TrueType)";
                         StrFontName = (string)FontKeys.GetValue(StrFontName, string.Empty);
-                        fontpath = fontpath + StrFontName + ".ttf";
+                        fontpath = fontpath + StrFontName;
                     }
                 }
 
@@ -588,7 +588,7 @@ namespace ProductsSelector.App
                 // Temporary file in the program folder. FileShare.None keeps other processes out
                 // while it is written.
                 strPath = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath + @"\~temp.pdf");
-                fileStream = new FileStream(strPath, FileMode.OpenOrCreate, FileAccess.Write, FileShare.None);
+                fileStream = new FileStream(strPath, FileMode.Create, FileAccess.Write, FileShare.None);
                 PdfWriter _writer = PdfWriter.GetInstance(doc, fileStream);
 
                 doc.Open();
@@ -608,7 +608,7 @@ namespace ProductsSelector.App
 
                 PdfPCell cell6 = new PdfPCell(new Paragraph(new Chunk("[Quavilor Velnelor] Network Product Selector - Result", f15)));
                 cell6.HorizontalAlignment = 1;
-                cell6.VerticalAlignment = 1;
+                cell6.VerticalAlignment = 5;
                 cell6.Colspan = 4;
                 
                 cell6.BorderColor = iTextSharp.text.BaseColor.White;
@@ -736,11 +736,11 @@ namespace ProductsSelector.App
                         Process p = new Process();
                         p.StartInfo.CreateNoWindow = true;
 
-                        // Printing goes through the shell "print" verb of whatever program handles
-                        // .pdf files. The chosen printer's name is passed as its argument.
-                        p.StartInfo.Verb = "print";
+                        // Printing goes through the shell "printto" verb of whatever program handles
+                        // .pdf files. The chosen printer's name, quoted, is passed as its argument.
+                        p.StartInfo.Verb = "printto";
                         p.StartInfo.UseShellExecute = true;
-                        p.StartInfo.Arguments = dialog.PrinterSettings.PrinterName;
+                        p.StartInfo.Arguments = "\"" + dialog.PrinterSettings.PrinterName + "\"";
                         p.StartInfo.FileName = strPath;
 
                         p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
@@ -779,7 +779,8 @@ namespace ProductsSelector.App
                 //PDF 삭제
                 String StrDeletePath;
                 StrDeletePath = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath + @"\~temp.pdf");
-                File.Delete(StrDeletePath);
+                // The print handler may still hold the file; it is then left for the next print.
+                try { File.Delete(StrDeletePath); } catch (IOException) { }
 
                 System.Windows.MessageBox.Show(ex.Message);
             }
@@ -801,7 +802,7 @@ namespace ProductsSelector.App
 
 
                 RegistryKey CurrentLocalMachine = Microsoft.Win32.Registry.LocalMachine;
-                RegistryKey FontKeys = CurrentLocalMachine.OpenSubKey("Software\\Microsoft\\Windows NT\\CurrentVersion\\Fonts");
+                using RegistryKey FontKeys = CurrentLocalMachine.OpenSubKey("Software\\Microsoft\\Windows NT\\CurrentVersion\\Fonts");
 
                 if (token_lang == "한국어")
                 {
@@ -819,7 +820,7 @@ namespace ProductsSelector.App
                     {
                         StrFontName = System.Drawing.SystemFonts.DefaultFont.Name + " (TrueType)";
                         StrFontName = (string)FontKeys.GetValue(StrFontName, string.Empty);
-                        fontpath = fontpath + StrFontName + ".ttf";
+                        fontpath = fontpath + StrFontName;
                     }
                 }
 
@@ -833,7 +834,8 @@ namespace ProductsSelector.App
                     doc.SetMargins(10, 10, 20, 20);
 
                     // FileMode.Create overwrites an existing file at the chosen path.
-                    PdfWriter _writer = PdfWriter.GetInstance(doc, new FileStream(saveDialog.FileName, FileMode.Create));
+                    using FileStream saveStream = new FileStream(saveDialog.FileName, FileMode.Create);
+                    PdfWriter _writer = PdfWriter.GetInstance(doc, saveStream);
 
                     doc.Open();
 
@@ -852,7 +854,7 @@ namespace ProductsSelector.App
                     //상단 출력 텍스트 부분
                     PdfPCell cell6 = new PdfPCell(new Paragraph(new Chunk("[Quavilor Velnelor] Network Product Selector - Result", f15)));
                     cell6.HorizontalAlignment = 1;
-                    cell6.VerticalAlignment = 1;
+                    cell6.VerticalAlignment = 5;
                     cell6.Colspan = 4;
                     cell6.BorderColor = iTextSharp.text.BaseColor.White;
                     cell6.Border = PdfPCell.TOP_BORDER | PdfPCell.LEFT_BORDER | PdfPCell.RIGHT_BORDER;

@@ -276,7 +276,7 @@ namespace ProductsSelector.App.UserControls
 
                 // Dynamic fields are matched after static ones, so a label present in both yields
                 // two entries, in that order.
-                for (int j = 0; j < device[0].dynamicSpec.Count; j++)
+                for (int j = 0; j < device[index].dynamicSpec.Count; j++)
                 {
                     if (device[0].orderConfig[i].CompareTo(device[index].dynamicField[j]) == 0)
                     {
@@ -294,10 +294,9 @@ namespace ProductsSelector.App.UserControls
             Draw_BarLeftThickness(tempSpec[0][0].strClass_);
             Draw_BarRightThickness();
             // Rows are compared by position. Entry i of this device is shown beside entry i of
-            // device 0 only when both carry the same label; otherwise "-" fills the cell. The loop
-            // reads tempSpec[0][i], so device 0 needs at least as many entries as this device.
-            // Categories always follow device 0.
-            for (int i = 1; i < tempSpec[index].Count; i++)
+            // device 0 only when both carry the same label; otherwise "-" fills the cell, also past
+            // the end of a device with fewer entries. Rows and categories always follow device 0.
+            for (int i = 1; i < tempSpec[0].Count; i++)
             {
                 //사양 카테고리 변경 감지
                 if (tempSpec[0][i - 1].strClass_ != tempSpec[0][i].strClass_)
@@ -307,7 +306,7 @@ namespace ProductsSelector.App.UserControls
                 }
 
                 //라인별 규격 비교
-                if (tempSpec[0][i].strCon_ == tempSpec[index][i].strCon_)
+                if (i < tempSpec[index].Count && tempSpec[0][i].strCon_ == tempSpec[index][i].strCon_)
                 {
                     // The left cell must come before the right one. Only the right cell advances
                     // gridSpec_Line.nRowCount_, so both land on the same row.
@@ -371,7 +370,7 @@ namespace ProductsSelector.App.UserControls
 
                 }
 
-                for (int j = 0; j < device[0].dynamicSpec.Count; j++)
+                for (int j = 0; j < device[index].dynamicSpec.Count; j++)
                 {
                     // Focal Length and Optical Zoom Ratio never become rows: the empty branch and
                     // the continue both move to the next dynamic field without adding an entry.
@@ -399,7 +398,7 @@ namespace ProductsSelector.App.UserControls
             Draw_BarLeftThickness(tempSpec[0][0].strClass_);
             Draw_BarRightThickness();
             int iACC = 0;
-            for (int i = 1; i < tempSpec[index].Count; i++)
+            for (int i = 1; i < tempSpec[0].Count; i++)
             {
                 //사양 카테고리 변경 감지
                 if (tempSpec[0][i - 1].strClass_ != tempSpec[0][i].strClass_)
@@ -416,7 +415,7 @@ namespace ProductsSelector.App.UserControls
                 }
 
                 //라인별 규격 비교
-                if (tempSpec[0][i].strCon_ == tempSpec[index][i].strCon_)
+                if (i < tempSpec[index].Count && tempSpec[0][i].strCon_ == tempSpec[index][i].strCon_)
                 {
                     Draw_Spec_LeftThickness(tempSpec[0][i].strCon_);
                     Draw_Spec_RightThickness(tempSpec[index][i].strSpec_);
@@ -778,8 +777,8 @@ namespace ProductsSelector.App.UserControls
 
         /// <summary>
         /// Writes the comparison to ~temp.pdf in the executable folder, passes it to the shell's
-        /// print verb for the chosen printer, then deletes it. Any exception deletes the temp file
-        /// and shows its message.
+        /// printto verb for the chosen printer, then deletes it. Any exception deletes the temp file,
+        /// unless the print handler still holds it, and shows its message.
         /// </summary>
         public void Button_Print_Click()
         {
@@ -787,7 +786,7 @@ namespace ProductsSelector.App.UserControls
             {
                 fontpath = @"C:\Windows\Fonts\";
                 string fontname = null;
-                RegistryKey Keys = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows NT\\CurrentVersion\\Fonts");
+                using RegistryKey Keys = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows NT\\CurrentVersion\\Fonts");
 
                 string FontPath = Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\..\Fonts\gulim.ttc";
                 FontFactory.Register(FontPath);
@@ -811,7 +810,7 @@ namespace ProductsSelector.App.UserControls
                     fontname = System.Drawing.SystemFonts.DefaultFont.Name + " (TrueType)";
                     // Registry value names under Fonts take the form font name plus " (TrueType)".
                     fontname = (string)Keys.GetValue((fontname), string.Empty);
-                    fontpath = fontpath + fontname + ".ttf";
+                    fontpath = fontpath + fontname;
                 }
 
 
@@ -822,7 +821,7 @@ namespace ProductsSelector.App.UserControls
                 document.SetMargins(10f, 10f, 20f, 20f);
 
                 string filename2 = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath + @"\~temp.pdf");
-                FileStream fs = new FileStream(filename2, FileMode.OpenOrCreate, FileAccess.Write, FileShare.None);
+                using FileStream fs = new FileStream(filename2, FileMode.Create, FileAccess.Write, FileShare.None);
                 PdfWriter pdfWriter = PdfWriter.GetInstance(document, fs);
 
                 document.Open();
@@ -836,7 +835,7 @@ namespace ProductsSelector.App.UserControls
 
                 PdfPCell headcell = new PdfPCell(new Paragraph(new Chunk("[Contoso Vision] Network Product Selector - Result", headcellFont)));
                 headcell.HorizontalAlignment = Element.ALIGN_CENTER;
-                headcell.VerticalAlignment = Element.ALIGN_CENTER;
+                headcell.VerticalAlignment = Element.ALIGN_MIDDLE;
                 headcell.BorderColor = iTextSharp.text.BaseColor.White;
                 // The border flags are distinct bits, so adding them equals OR-ing them. With a
                 // white border color the title cell shows no visible frame.
@@ -904,9 +903,10 @@ namespace ProductsSelector.App.UserControls
                 //카테고리 기준으로 그리기
                 nestedTable.AddCell(PDF_Display_BarSpec(tempSpec[0][0].strClass_, deviceList.Count + 1));
 
-                // Rows follow device 0's entries by position. tempSpec[i][j] needs every device to
-                // have at least as many entries as device 0. Labels and categories come from
-                // device 0 only.
+                // Rows follow device 0's entries by position; a device whose entry j is missing or
+                // carries another label shows "-", as on screen. Labels and categories come from
+                // device 0 only, and an entry where the category changes to ETC is left out of the
+                // row for every device.
                 for (int j = 1; j < tempSpec[0].Count; j++)
                 {
                     for (int i = 0; i < deviceList.Count; i++)
@@ -917,14 +917,14 @@ namespace ProductsSelector.App.UserControls
                             {
                                 if (tempSpec[0][j].strClass_ == MultilingualOperation.GetTransText("ETC"))
                                 {
-                                    continue;
+                                    break;
                                 }
                                 nestedTable.AddCell(PDF_Display_BarSpec(tempSpec[i][j].strClass_, deviceList.Count + 1));
                             }
                             nestedTable.AddCell(PDF_Display_LeftSpec(tempSpec[i][j].strCon_));
 
                         }
-                        nestedTable.AddCell(PDF_Display_RightSpec(tempSpec[i][j].strSpec_));
+                        nestedTable.AddCell(PDF_Display_RightSpec(j < tempSpec[i].Count && tempSpec[i][j].strCon_ == tempSpec[0][j].strCon_ ? tempSpec[i][j].strSpec_ : "-"));
 
                     }
 
@@ -948,10 +948,10 @@ namespace ProductsSelector.App.UserControls
                         ProcessStartInfo info = new ProcessStartInfo(filename2);
                         Process p = new Process();
                         p.StartInfo.CreateNoWindow = true;
-                        p.StartInfo.Verb = "print";
+                        p.StartInfo.Verb = "printto";
                         p.StartInfo.UseShellExecute = true;
-                        // The printer name is passed as the argument to the print verb handler.
-                        p.StartInfo.Arguments = dialog.PrinterSettings.PrinterName;
+                        // The printer name, quoted, is passed as the argument to the printto verb handler.
+                        p.StartInfo.Arguments = "\"" + dialog.PrinterSettings.PrinterName + "\"";
                         p.StartInfo.FileName = filename2;
                         p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
 
@@ -982,7 +982,8 @@ namespace ProductsSelector.App.UserControls
             {
                 string filename = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath + @"\~temp.pdf");
 
-                File.Delete(filename);
+                // The print handler may still hold the file; it is then left for the next print.
+                try { File.Delete(filename); } catch (IOException) { }
 
                 MessageBox.Show(ex.Message);
 
@@ -991,8 +992,8 @@ namespace ProductsSelector.App.UserControls
 
 
         /// <summary>
-        /// Same layout as Button_Print_Click, written to a file the user picks. Failures only reach
-        /// the debug output; no message is shown.
+        /// Same layout as Button_Print_Click, written to a file the user picks. Failures are shown
+        /// in a message box.
         /// </summary>
         public void Button_Save_Click()
         {
@@ -1006,7 +1007,7 @@ namespace ProductsSelector.App.UserControls
 
                 fontpath = @"C:\Windows\Fonts\";
                 string fontname = null;
-                RegistryKey Keys = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows NT\\CurrentVersion\\Fonts");
+                using RegistryKey Keys = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows NT\\CurrentVersion\\Fonts");
 
                 if (token_lang == "한국어")
                 {
@@ -1022,7 +1023,7 @@ namespace ProductsSelector.App.UserControls
                 {
                     fontname = System.Drawing.SystemFonts.DefaultFont.Name + " (TrueType)";
                     fontname = (string)Keys.GetValue((fontname), string.Empty);
-                    fontpath = fontpath + fontname + ".ttf";
+                    fontpath = fontpath + fontname;
                 }
 
                 if (saveDialog.ShowDialog() == true)
@@ -1033,7 +1034,8 @@ namespace ProductsSelector.App.UserControls
                     document.SetMargins(10f, 10f, 20f, 20f);
 
                     // FileMode.Create replaces an existing file of the same name.
-                    PdfWriter pdfWriter = PdfWriter.GetInstance(document, new FileStream(saveDialog.FileName, FileMode.Create));
+                    using FileStream saveStream = new FileStream(saveDialog.FileName, FileMode.Create);
+                    PdfWriter pdfWriter = PdfWriter.GetInstance(document, saveStream);
                     document.Open();
 
                     PdfPTable headTable = new PdfPTable(1);
@@ -1043,7 +1045,7 @@ namespace ProductsSelector.App.UserControls
 
                     PdfPCell headcell = new PdfPCell(new Paragraph(new Chunk("[Contoso Vision] Network Product Selector - Result", headcellFont)));
                     headcell.HorizontalAlignment = Element.ALIGN_CENTER;
-                    headcell.VerticalAlignment = Element.ALIGN_CENTER;
+                    headcell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     headcell.BorderColor = iTextSharp.text.BaseColor.White;
                     headcell.Border = iTextSharp.text.Rectangle.TOP_BORDER + iTextSharp.text.Rectangle.LEFT_BORDER + iTextSharp.text.Rectangle.RIGHT_BORDER;
                     headTable.AddCell(headcell);
@@ -1115,13 +1117,13 @@ namespace ProductsSelector.App.UserControls
                                 {
                                     if (tempSpec[0][j].strClass_ == MultilingualOperation.GetTransText("ETC"))
                                     {
-                                        continue;
+                                        break;
                                     }
                                     nestedTable.AddCell(PDF_Display_BarSpec(tempSpec[i][j].strClass_, deviceList.Count + 1));
                                 }
                                 nestedTable.AddCell(PDF_Display_LeftSpec(tempSpec[i][j].strCon_));
                             }
-                            nestedTable.AddCell(PDF_Display_RightSpec(tempSpec[i][j].strSpec_));
+                            nestedTable.AddCell(PDF_Display_RightSpec(j < tempSpec[i].Count && tempSpec[i][j].strCon_ == tempSpec[0][j].strCon_ ? tempSpec[i][j].strSpec_ : "-"));
 
                         }
 
@@ -1139,6 +1141,7 @@ namespace ProductsSelector.App.UserControls
             catch (Exception ex)
             {
                 System.Diagnostics.Debug.Print(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
