@@ -698,11 +698,11 @@ namespace ProductsSelector.App.UserControls
                 strMinNum = "0";
             }
 
-            // Text longer than three characters is ignored completely. With digits-only input this
-            // caps the minimum at 999.
+            // Text longer than three characters is ignored completely, which caps the minimum at
+            // 999. Text that is not a number (Shift with a digit key gives a symbol) counts as 0.
             if (strMinNum.Length <= 3)
             {
-                dChangeNum = Convert.ToDouble(strMinNum);
+                double.TryParse(strMinNum, out dChangeNum);
                 // The label shows the raw text of both boxes, not the parsed value.
                 var text =
                     "[" + TreeView_FocalLenth.DataContext.ToString() + "] " + EditBox_FocalLenth_Min.Text +

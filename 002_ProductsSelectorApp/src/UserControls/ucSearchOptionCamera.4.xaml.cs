@@ -38,11 +38,11 @@ namespace ProductsSelector.App.UserControls
                 // typing 0.
                 strMaxNum = "0";
             }
-            // Only text of up to three characters is parsed. Longer text leaves the focal length
-            // filter and the selected option list untouched.
+            // Only text of up to three characters is parsed; text that is not a number counts as 0.
+            // Longer text leaves the focal length filter and the selected option list untouched.
             if (strMaxNum.Length <= 3)
             {
-                dMax = Convert.ToDouble(strMaxNum);
+                double.TryParse(strMaxNum, out dMax);
                 if (dMax == 0)
                 {
                     // The option 59 entry and its button are removed first on both zero paths (the
@@ -99,10 +99,11 @@ namespace ProductsSelector.App.UserControls
 
         private void Slider_Lux_PreviewKeyDown(object sender, KeyEventArgs e)
         {
-            // Arrow keys are swallowed so the value changes only by mouse. ValueChanged only
-            // updates the text, and the filter is committed in PreviewMouseUp. A keyboard change
-            // would show a value that was never applied.
-            if (e.Key == Key.Left || e.Key == Key.Right) e.Handled = true;
+            // Arrow, page and Home/End keys are swallowed so the value changes only by mouse.
+            // ValueChanged only updates the text, and the filter is committed in PreviewMouseUp. A
+            // keyboard change would show a value that was never applied.
+            if (e.Key == Key.Left || e.Key == Key.Right || e.Key == Key.Up || e.Key == Key.Down ||
+                e.Key == Key.PageUp || e.Key == Key.PageDown || e.Key == Key.Home || e.Key == Key.End) e.Handled = true;
         }
 
         private void Slider_Lux_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)

@@ -457,6 +457,7 @@ namespace ProductsSelector.App.UserControls
 
         private void CheckBox_1_3MP_Checked(object sender, RoutedEventArgs e)
         {
+            CheckBox_ResolutionAny.CommandParameter = "true";
             string selectedTypeTree = "[" + TreeView_Resolution.DataContext.ToString() + "] " + CheckBox_1_3MP.DataContext.ToString();
             nGroup = 1;
             mainWindow.Button_SelectedOption(selectedTypeTree, CheckBox_1_3MP, TreeView_Resolution);
@@ -490,14 +491,15 @@ namespace ProductsSelector.App.UserControls
             }
 
             nControl = 2;
-            Set_DLL_DBImage("8", nGroup, nControl, false, 0);
+            Set_DLL_DBImage("7", nGroup, nControl, false, 0);
 
             nControl = 3;
-            Set_DLL_DBImage("7", nGroup, nControl, false, 0);
+            Set_DLL_DBImage("8", nGroup, nControl, false, 0);
         }
 
         private void CheckBox_2MP_Checked(object sender, RoutedEventArgs e)
         {
+            CheckBox_ResolutionAny.CommandParameter = "true";
             string selectedTypeTree = "[" + TreeView_Resolution.Header.ToString() + "] " + CheckBox_2MP.DataContext.ToString();
             nGroup = 1;
             mainWindow.Button_SelectedOption(selectedTypeTree, CheckBox_2MP, TreeView_Resolution);

@@ -85,11 +85,13 @@ namespace ProductsSelector.App.UserControls
         }
 
         /// <summary>
-        /// Resets only the channel group. "All" is set in code, so no Click runs on it and its
-        /// CommandParameter keeps its value.
+        /// Resets only the channel group. "All" is set in code, so no Click runs on it; its
+        /// CommandParameter is set to "false" as its Click does, so each unticked box removes its
+        /// own tag.
         /// </summary>
         public void Clear()
         {
+            CheckBox_CH_Any.CommandParameter = "false";
             CheckBox_CH_Any.IsChecked = false;
             CheckBox_CH_16.IsChecked = false;
             CheckBox_CH_8.IsChecked = false;
@@ -518,14 +520,14 @@ namespace ProductsSelector.App.UserControls
             string str = "[" + TreeView_Performance.DataContext.ToString() + "] " + CheckBox_Performance_4CIF.Content.ToString();
 
             nGroup = 2;     // Group [2] recording Performance(ips)            
-            nControl = 0;   // Control - [0] 4CIF Real-time Recording, [1] CIF Recording
-                            //           [2] CIF Real-time Recording, [3] Full HD real-time Recording 
+            nControl = 0;   // Control - [0] 4CIF Real-time Recording, [1] CIF Real-time Recording
+                            //           [2] CIF Recording, [3] Full HD real-time Recording 
 
             mainWindow.Button_SelectedOption(str, CheckBox_Performance_4CIF, TreeView_Performance);
 
             // ID - [12] 4CIF Real-time Recording
-            // ID - [13] CIF Recording
-            // ID - [61] CIF Real-time Recording
+            // ID - [13] CIF Real-time Recording
+            // ID - [61] CIF Recording
             // ID - [63] Full HD real-time Recording
             nSelectList.Add(12);
             nSelectedCount++;
@@ -565,8 +567,8 @@ namespace ProductsSelector.App.UserControls
             string str = "[" + TreeView_Performance.DataContext.ToString() + "] " + CheckBox_Performance_CIF.Content.ToString();
 
             nGroup = 2;     // Group [2] recording Performance(ips)            
-            nControl = 1;   // Control - [0] 4CIF Real-time Recording, [1] CIF Recording
-                            //           [2] CIF Real-time Recording, [3] Full HD real-time Recording 
+            nControl = 1;   // Control - [0] 4CIF Real-time Recording, [1] CIF Real-time Recording
+                            //           [2] CIF Recording, [3] Full HD real-time Recording 
 
             mainWindow.Button_SelectedOption(str, CheckBox_Performance_CIF, TreeView_Performance);
 
@@ -604,8 +606,8 @@ namespace ProductsSelector.App.UserControls
             string str = "[" + TreeView_Performance.DataContext.ToString() + "] " + CheckBox_Performance_CIF_Rec.Content.ToString();
 
             nGroup = 2;     // Group [2] recording Performance(ips)            
-            nControl = 2;   // Control - [0] 4CIF Real-time Recording, [1] CIF Recording
-                            //           [2] CIF Real-time Recording, [3] Full HD real-time Recording 
+            nControl = 2;   // Control - [0] 4CIF Real-time Recording, [1] CIF Real-time Recording
+                            //           [2] CIF Recording, [3] Full HD real-time Recording 
 
             mainWindow.Button_SelectedOption(str, CheckBox_Performance_CIF_Rec, TreeView_Performance);
 
@@ -643,8 +645,8 @@ namespace ProductsSelector.App.UserControls
             string str = "[" + TreeView_Performance.DataContext.ToString() + "] " + CheckBox_Performance_FullHD.Content.ToString();
 
             nGroup = 2;     // Group [2] recording Performance(ips)            
-            nControl = 3;   // Control - [0] 4CIF Real-time Recording, [1] CIF Recording
-                            //           [2] CIF Real-time Recording, [3] Full HD real-time Recording 
+            nControl = 3;   // Control - [0] 4CIF Real-time Recording, [1] CIF Real-time Recording
+                            //           [2] CIF Recording, [3] Full HD real-time Recording 
             
             mainWindow.Button_SelectedOption(str, CheckBox_Performance_FullHD, TreeView_Performance);
 
@@ -1252,6 +1254,11 @@ namespace ProductsSelector.App.UserControls
 
         private void CheckBox_PreAlarm_30_Unchecked(object sender, RoutedEventArgs e)
         {
+            if (bLoadCheck && (bool)CheckBox_PreAlarm_Any.IsChecked == true)
+            {
+                CheckBox_PreAlarm_Any.IsChecked = false;
+            }
+
             nGroup = 6;
             nControl = 0;
 
@@ -1285,6 +1292,11 @@ namespace ProductsSelector.App.UserControls
 
         private void CheckBox_PreAlarm_5_Unchecked(object sender, RoutedEventArgs e)
         {
+            if (bLoadCheck && (bool)CheckBox_PreAlarm_Any.IsChecked == true)
+            {
+                CheckBox_PreAlarm_Any.IsChecked = false;
+            }
+
             nGroup = 6;
             nControl = 1;
 
@@ -1318,6 +1330,11 @@ namespace ProductsSelector.App.UserControls
 
         private void CheckBox_PreAlarm_15_Unchecked(object sender, RoutedEventArgs e)
         {
+            if (bLoadCheck && (bool)CheckBox_PreAlarm_Any.IsChecked == true)
+            {
+                CheckBox_PreAlarm_Any.IsChecked = false;
+            }
+
             nGroup = 6;
             nControl = 2;
 
@@ -1664,7 +1681,7 @@ namespace ProductsSelector.App.UserControls
             nGroup = 9;     // Group [9] Optional CCTV Keyboard Support
             nControl = 0;   // Control - [0] Quavilor CCTV Keyboard, [1] No Keyboard support
             
-            mainWindow.Button_SelectedOption(str, CheckBox_Keyboard_Yes, TreeView_ATM);
+            mainWindow.Button_SelectedOption(str, CheckBox_Keyboard_Yes, TreeView_Keyboard);
 
             nSelectList.Add(36);
             nSelectedCount++;
@@ -1702,7 +1719,7 @@ namespace ProductsSelector.App.UserControls
             nGroup = 9;     // Group [9] Optional CCTV Keyboard Support
             nControl = 1;   // Control - [0] Quavilor CCTV Keyboard, [1] No Keyboard support
              
-            mainWindow.Button_SelectedOption(str, CheckBox_Keyboard_No, TreeView_ATM);
+            mainWindow.Button_SelectedOption(str, CheckBox_Keyboard_No, TreeView_Keyboard);
 
             nSelectList.Add(37);
             nSelectedCount++;
@@ -2816,8 +2833,8 @@ namespace ProductsSelector.App.UserControls
             TreeView_Performance.DataContext = "Recording Performance";
             CheckBox_Performance_Any.DataContext = "All";
             CheckBox_Performance_4CIF.DataContext = "4CIF Real-time Recording";
-            CheckBox_Performance_CIF.DataContext = "CIF Recording";
-            CheckBox_Performance_CIF_Rec.DataContext = "CIF Real-time Recording";
+            CheckBox_Performance_CIF.DataContext = "CIF Real-time Recording";
+            CheckBox_Performance_CIF_Rec.DataContext = "CIF Recording";
             CheckBox_Performance_FullHD.DataContext = "Full HD real-time Recording";
 
             TreeView_MaxRate4CIF.DataContext = "Max. Recording Rate @ 4CIF";

@@ -1906,7 +1906,7 @@ namespace ProductsSelector.App.UserControls
             nControl = 0;
 
             // The tag is registered with the control passed here and TreeView_Mouse.
-            mainWindow.Button_SelectedOption(strvalue, CheckBox_Mobile_No, TreeView_Mouse);
+            mainWindow.Button_SelectedOption(strvalue, CheckBox_Mouse_Include, TreeView_Mouse);
 
             nSelectList.Add(nControl + 53);
             nSelectedCount++;

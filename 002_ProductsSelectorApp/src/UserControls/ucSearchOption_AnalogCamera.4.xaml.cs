@@ -642,11 +642,11 @@ namespace ProductsSelector.App.UserControls
         private void CheckBox_3PP_RS485_Checked(object sender, RoutedEventArgs e)
         {
             CheckBox_3PP_All.CommandParameter = "true";
-            string sKindTitle = "[" + TreeView_3PP.DataContext.ToString() + "] " + CheckBox_3PP_Coaxial.DataContext.ToString();
+            string sKindTitle = "[" + TreeView_3PP.DataContext.ToString() + "] " + CheckBox_3PP_RS485.DataContext.ToString();
             nGroup = 15;
             nControl = 0;
 
-            mainWindow.Button_SelectedOption(sKindTitle, CheckBox_3PP_Coaxial, TreeView_3PP);
+            mainWindow.Button_SelectedOption(sKindTitle, CheckBox_3PP_RS485, TreeView_3PP);
             nSelectList.Add(48);
             nSelectedCount++;
 
@@ -675,11 +675,11 @@ namespace ProductsSelector.App.UserControls
         private void CheckBox_3PP_Coaxial_Checked(object sender, RoutedEventArgs e)
         {
             CheckBox_3PP_All.CommandParameter = "true";
-            string sKindTitle = "[" + TreeView_3PP.DataContext.ToString() + "] " + CheckBox_3PP_RS485.DataContext.ToString();
+            string sKindTitle = "[" + TreeView_3PP.DataContext.ToString() + "] " + CheckBox_3PP_Coaxial.DataContext.ToString();
             nGroup = 15;
             nControl = 1;
 
-            mainWindow.Button_SelectedOption(sKindTitle, CheckBox_3PP_RS485, TreeView_3PP);
+            mainWindow.Button_SelectedOption(sKindTitle, CheckBox_3PP_Coaxial, TreeView_3PP);
             nSelectList.Add(49);
             nSelectedCount++;
 

@@ -278,10 +278,10 @@ namespace ProductsSelector.App.UserControls {
                 strMinNum = "0";
             }
             // Texts longer than three characters are skipped entirely, so the largest value
-            // handled is 999. An empty box counts as "0". With only digit keys let through, typed
-            // text is digits, e.g. "035" converts to 35.
+            // handled is 999. An empty box, or text that is not a number (Shift with a digit key
+            // gives a symbol), counts as "0"; "035" converts to 35.
             if (strMinNum.Length <= 3) {
-                convert_tempnum = Convert.ToDouble(strMinNum);
+                double.TryParse(strMinNum, out convert_tempnum);
                 StrBtnName = "[" + TreeView_FocalLenth.DataContext.ToString() + "] "
                        + EditBox_FocalLenth_Min.Text + " mm to " + EditBox_FocalLenth_Max.Text + " mm";
                 if (convert_tempnum == 0) {
@@ -337,7 +337,7 @@ namespace ProductsSelector.App.UserControls {
                 strMaxNum = "0";
             }
             if (strMaxNum.Length <= 3) {
-                convert_tempnum = Convert.ToDouble(strMaxNum);
+                double.TryParse(strMaxNum, out convert_tempnum);
                 if (convert_tempnum == 0) {
                     nSelectedIndex = Get_FindListIndex(39);
                     Remove_SelectedOptionList(nSelectedIndex);
@@ -373,12 +373,13 @@ namespace ProductsSelector.App.UserControls {
 
         // Slider Control Event
 
-        // Filter event (Left or Right)
+        // Filter event (arrow, page, Home/End keys)
         private void Slider_Lux_PreviewKeyDown(object sender, System.Windows.Input.KeyEventArgs e) {
-            // e.Handled becomes true for exactly these two keys. Other keys still reach the slider
-            // and raise ValueChanged, which updates the text but adds no tag; only PreviewMouseUp
+            // e.Handled becomes true for the arrow, page and Home/End keys, so the value changes
+            // only by mouse: ValueChanged updates the text but adds no tag; only PreviewMouseUp
             // adds one.
-            if (e.Key == Key.Left || e.Key == Key.Right) e.Handled = ((e.Key == Key.Left) || (e.Key == Key.Right)) ? true : false;
+            if (e.Key == Key.Left || e.Key == Key.Right || e.Key == Key.Up || e.Key == Key.Down ||
+                e.Key == Key.PageUp || e.Key == Key.PageDown || e.Key == Key.Home || e.Key == Key.End) e.Handled = true;
         }
 
         // Move Silder Bar
